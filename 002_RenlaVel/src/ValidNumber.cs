@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using System.Windows;
+
+namespace RenlaVel
+{
+    public class ValidNumber
+    {
+
+        public static void DataGridViewName(Control.ControlCollection Citem)
+        {
+
+
+
+        }
+
+    }
+}

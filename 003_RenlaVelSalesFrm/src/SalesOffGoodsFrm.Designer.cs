@@ -1,0 +1,183 @@
+namespace RenlaVel.SalesFrm
+{
+    using RenlaVel.Controls;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Drawing.Printing;
+    using System.Windows.Forms;
+
+    public partial class SalesOffGoodsFrm : Form
+    {
+        private TabControl tabControl;
+        private TabPage tabPageReturn;
+        private Panel panelTop;
+        private Label labelTitle;
+        private Panel panelButtons;
+        private Button buttonSave;
+        private TabPage tabPageHistory;
+        private GridViewTab gridViewTab;
+        private Label labelMember;
+        private RedTextBox memberTextBox;
+        private Label labelDate;
+        private DateTimePicker datePicker;
+        private TextBox remarkTextBox;
+        private Panel panelMain;
+        private Panel panelInfo;
+        private Label labelCaption;
+        private Label labelFormNo;
+        private Label labelOperator;
+        private Timer timerClock;
+        private Label labelAmount;
+        private Label labelPaid;
+        private Label labelChange;
+        private Label labelDiscount;
+        private RedTextBox amountTextBox;
+        private RedTextBox paidTextBox;
+        private RedTextBox changeTextBox;
+        private RedTextBox discountTextBox;
+        private RedTextBox integralTextBox;
+        private Label labelIntegral;
+        private Label labelBalance;
+        private Label labelCard;
+        private RedTextBox balanceTextBox;
+        private Label labelGoods;
+        private TextBox goodsCodeTextBox;
+        private Label labelGoodsCode;
+        private DataGridView goodsGridView;
+        private Button buttonDelete;
+        private Button buttonClear;
+        private ToolTip toolTip;
+        private GroupBox groupBoxGoods;
+        private Label labelTip;
+        private DataGridViewTextBoxColumn goodsColumn1;
+        private DataGridViewTextBoxColumn goodsColumn2;
+        private DataGridViewTextBoxColumn goodsColumn3;
+        private DataGridViewTextBoxColumn goodsColumn4;
+        private DataGridViewTextBoxColumn goodsColumn5;
+        private FinanceTextBoxColumn goodsColumn6;
+        private FinanceTextBoxColumn goodsColumn7;
+        private DataGridViewTextBoxColumn goodsColumn8;
+        private FinanceTextBoxColumn goodsColumn9;
+        private DataGridViewTextBoxColumn goodsColumn10;
+        private DataGridViewTextBoxColumn goodsColumn11;
+        private FinanceTextBoxColumn goodsColumn12;
+        private DataGridViewTextBoxColumn goodsColumn13;
+        private DataGridViewTextBoxColumn goodsColumn14;
+        private DataGridViewTextBoxColumn goodsColumn15;
+        private DataGridViewTextBoxColumn goodsColumn16;
+        private DataGridViewTextBoxColumn goodsColumn17;
+        private DataGridViewTextBoxColumn goodsColumn18;
+        private DataGridViewTextBoxColumn goodsColumn19;
+        private DataGridViewTextBoxColumn goodsColumn20;
+        private DateTimePicker startDatePicker;
+        private Label labelStartDate;
+        private DateTimePicker endDatePicker;
+        private Label labelEndDate;
+        private Label labelTo;
+        private Button buttonQuery;
+        private GroupBox groupBoxQuery;
+        private Panel panelQuery;
+        private Panel panelHistory;
+        private DataGridViewTextBoxColumn historyColumn1;
+        private DataGridViewTextBoxColumn historyColumn2;
+        private DataGridViewTextBoxColumn historyColumn3;
+        private DataGridViewTextBoxColumn historyColumn4;
+        private DataGridViewTextBoxColumn historyColumn5;
+        private DataGridViewTextBoxColumn historyColumn6;
+        private DataGridViewTextBoxColumn historyColumn7;
+        private DataGridViewTextBoxColumn historyColumn8;
+        private DataGridViewTextBoxColumn historyColumn9;
+        private DataGridViewTextBoxColumn historyColumn10;
+        private DataGridViewTextBoxColumn historyColumn11;
+        private DataGridViewTextBoxColumn historyColumn12;
+        private DataGridViewTextBoxColumn historyColumn13;
+        private DataGridViewTextBoxColumn historyColumn14;
+        private TextBox queryTextBox;
+        private Button buttonSearch;
+        private GroupBox groupBoxDetail;
+        private Panel panelDetail;
+        private Label labelPeriod;
+        private DateTimePicker detailStartPicker;
+        private DateTimePicker detailEndPicker;
+        private Label labelPeriodTo;
+        private Button buttonDetailQuery;
+        private Button buttonPrint;
+        private Button buttonPreview;
+        private Button buttonExport;
+        private Panel panelPrint;
+        private PrintDocument printDocument;
+        private DataGridViewTextBoxColumn detailColumn1;
+        private DataGridViewTextBoxColumn detailColumn2;
+        private DataGridViewTextBoxColumn detailColumn3;
+        private DataGridViewTextBoxColumn detailColumn4;
+        private DataGridViewTextBoxColumn detailColumn5;
+        private DataGridViewTextBoxColumn detailColumn6;
+        private DataGridViewTextBoxColumn detailColumn7;
+        private DataGridViewTextBoxColumn detailColumn8;
+        private DataGridViewTextBoxColumn detailColumn9;
+        private DataGridViewTextBoxColumn detailColumn10;
+        private DataGridViewTextBoxColumn detailColumn11;
+        private DataGridViewTextBoxColumn detailColumn12;
+        private DataGridViewTextBoxColumn detailColumn13;
+        private DataGridViewTextBoxColumn detailColumn14;
+        private DataGridViewTextBoxColumn detailColumn15;
+        private DataGridViewTextBoxColumn detailColumn16;
+        private DataGridViewTextBoxColumn detailColumn17;
+        private DataGridViewTextBoxColumn detailColumn18;
+        private DataGridViewTextBoxColumn detailColumn19;
+        private DataGridViewTextBoxColumn detailColumn20;
+        private DataGridViewTextBoxColumn detailColumn21;
+        private DataGridViewTextBoxColumn detailColumn22;
+        private DataGridViewTextBoxColumn detailColumn23;
+        private Panel panelBottom;
+        private DataGridViewTextBoxColumn summaryColumn1;
+        private DataGridViewTextBoxColumn summaryColumn2;
+        private DataGridViewTextBoxColumn summaryColumn3;
+        private DataGridViewTextBoxColumn summaryColumn4;
+        private DataGridViewTextBoxColumn summaryColumn5;
+        private DataGridViewTextBoxColumn summaryColumn6;
+        private DataGridViewTextBoxColumn summaryColumn7;
+        private DataGridViewTextBoxColumn summaryColumn8;
+        private DataGridViewTextBoxColumn summaryColumn9;
+        private RedTextBox cashTextBox;
+        private Label labelCash;
+        private TextBox memberNameTextBox;
+        private TextBox memberPhoneTextBox;
+        private TextBox memberCardTextBox;
+        private TextBox memberLevelTextBox;
+        private CheckBox checkBoxPrint;
+        private RenlaVel.BLL.T_F_Form formBll = new RenlaVel.BLL.T_F_Form();
+        private RenlaVel.BLL.T_Sys_Member memberBll = new RenlaVel.BLL.T_Sys_Member();
+        private RenlaVel.Model.T_F_Form formModel = new RenlaVel.Model.T_F_Form();
+        private RenlaVel.Model.T_F_FormDetail formDetailModel = new RenlaVel.Model.T_F_FormDetail();
+        private IContainer components = null;
+        private RenlaVel.Model.T_Sys_Member memberModel = new RenlaVel.Model.T_Sys_Member();
+        private RenlaVel.BLL.T_Sys_Integral integralBll = new RenlaVel.BLL.T_Sys_Integral();
+        private RenlaVel.Model.T_Sys_Integral integralModel = new RenlaVel.Model.T_Sys_Integral();
+        private string currentFormId;
+        private DataSet systemOptions = Maticsoft.DBUtility.DbHelperOleDb.Query("select OptionName,OptionValue from SystemOptions ");
+        private string memberNo = "";
+        private decimal totalAmount = new decimal(0);
+        private decimal totalIntegral = new decimal(0);
+        private decimal discountAmount = new decimal(0);
+        private DataSet queryDataSet = null;
+        private int selectedRowIndex = -1;
+        private int rowCount = 0;
+        private string formNo = "";
+        private string printTitle = "";
+        private RenlaVel.Controls.MyDataGridViewPrinter gridPrinter = new RenlaVel.Controls.MyDataGridViewPrinter();
+
+        public SalesOffGoodsFrm()
+        {
+            this.InitializeComponent();
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
