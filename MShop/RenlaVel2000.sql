@@ -1,0 +1,31 @@
+-- Schema of the program's database, and the reference rows its screens need to be used.
+-- MShop creates the database file from this script when the file is missing.
+
+CREATE TABLE T_Sys_Area (AreaCode TEXT PRIMARY KEY, AreaName TEXT);
+INSERT INTO T_Sys_Area VALUES ('01', '华东');
+INSERT INTO T_Sys_Area VALUES ('0101', '上海');
+INSERT INTO T_Sys_Area VALUES ('0102', '江苏');
+INSERT INTO T_Sys_Area VALUES ('02', '华北');
+INSERT INTO T_Sys_Area VALUES ('0201', '北京');
+INSERT INTO T_Sys_Area VALUES ('03', '华南');
+
+CREATE TABLE T_Sys_SupliersStyle (SupliersStyleCode TEXT PRIMARY KEY, SupliersStyleName TEXT);
+INSERT INTO T_Sys_SupliersStyle VALUES ('01', '生产企业');
+INSERT INTO T_Sys_SupliersStyle VALUES ('02', '批发企业');
+
+CREATE TABLE T_Sys_Settlemen (SettlementCode TEXT PRIMARY KEY, SettlementName TEXT);
+INSERT INTO T_Sys_Settlemen VALUES ('01', '现金');
+INSERT INTO T_Sys_Settlemen VALUES ('02', '月结');
+
+CREATE TABLE T_Sys_Supplier (
+    SuppliersCode TEXT PRIMARY KEY, SuppliersName TEXT, SimpleCode TEXT, AreaStyleCode TEXT,
+    Representative TEXT, AnnualSales TEXT, QualityCharge TEXT, StyleCode TEXT, Address TEXT,
+    ZipCode TEXT, ContactName TEXT, ContactTel TEXT, Mobile TEXT, WebSite TEXT, Email TEXT,
+    Fax TEXT, CompanyTel TEXT, Businesslicenses TEXT, Drugslicense TEXT, BusinessScope TEXT,
+    SettlementStyle TEXT, QualityCertification TEXT, BusinessLaw TEXT,
+    ComprehensiveEvaluation TEXT, ModeOfOperation TEXT, Note TEXT, IsDel INTEGER DEFAULT 0);
+
+CREATE TABLE T_Sys_Supplier_Drug (SuppliersCode TEXT, DrugCode TEXT);
+
+-- One row for each right an employee has.
+CREATE TABLE UserPriority (EmployeeID TEXT, PriorityName TEXT);
