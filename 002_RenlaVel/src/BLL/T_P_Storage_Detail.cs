@@ -1,0 +1,9 @@
+using System.Data;
+using Maticsoft.DBUtility;
+
+namespace RenlaVel.BLL
+{
+    public class T_P_Storage_Detail
+    {
+    }
+}
