@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Maticsoft.DBUtility;
 using Xunit;
@@ -15,6 +16,12 @@ namespace MShop.Tests
     public class TestDatabase : IDisposable
     {
         public readonly string File = Path.Combine(Path.GetTempPath(), "mshop-test-" + Guid.NewGuid().ToString("N") + ".db");
+
+        static TestDatabase()
+        {
+            // As in Program.Main: an error a handler lets out is kept, not the end of the program.
+            Application.ThreadException += (sender, e) => Ui.Errors.Add(e.Exception.Message);
+        }
 
         public TestDatabase()
         {
@@ -31,6 +38,9 @@ namespace MShop.Tests
     /// <summary>Reaches a form's private parts and answers the message boxes it shows.</summary>
     public static class Ui
     {
+        /// <summary>The errors that handlers let out while the forms ran.</summary>
+        public static readonly List<string> Errors = new List<string>();
+
         public static T Field<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
@@ -44,7 +54,8 @@ namespace MShop.Tests
             }
             catch (TargetInvocationException ex)
             {
-                throw ex.InnerException;
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                throw;
             }
         }
 

@@ -1,0 +1,212 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Maticsoft.DBUtility;
+using RenlaVel;
+using RenlaVel.Controls;
+using RenlaVel.SystemFrm;
+using Xunit;
+
+namespace MShop.Tests
+{
+    /// <summary>The start, the main window and the supplier register with its area editor.</summary>
+    public class SupliersTests : IClassFixture<TestDatabase>, IDisposable
+    {
+        private readonly SupliersFrm form = new SupliersFrm();
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+
+        private static int Count(string table)
+        {
+            return DbHelperOleDb.Query("select * from " + table).Tables[0].Rows.Count;
+        }
+
+        [Fact]
+        public void DatabaseIsCreatedOnlyWhenMissing()
+        {
+            Assert.Equal(6, Count("T_Sys_Area"));
+            // A second start finds the file and leaves it as it is.
+            Program.CreateDatabase(DbHelperOleDb.connectionString, "no such script");
+            Assert.Equal(6, Count("T_Sys_Area"));
+        }
+
+        [Fact]
+        public void QueryErrorsComeOutAsExceptions()
+        {
+            Assert.Throws<Exception>(() => DbHelperOleDb.Query("select * from NoSuchTable"));
+        }
+
+        [Fact]
+        public void MainMenuOpensSupplierRegister()
+        {
+            using (MainFrm main = new MainFrm())
+            {
+                main.Show();
+                Ui.Call(main, "mnuSupliers_Click", main, EventArgs.Empty);
+                Assert.IsType<SupliersFrm>(main.OwnedForms.Single());
+            }
+        }
+
+        [Fact]
+        public void AreaTreeShowsAreasAndChoosingOneFillsAreaBox()
+        {
+            form.Show();
+            RenlaVelTreeView tree = Ui.Field<RenlaVelTreeView>(form, "trvArea");
+            Assert.Equal(new[] { "华东", "华北", "华南" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(new[] { "上海", "江苏" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+            // Listing the area's suppliers needs a hidden where text: it fails after the area box is filled.
+            Assert.Throws<Exception>(() => tree.SelectedNode = tree.Nodes[0].Nodes[1]);
+            TextValueTextBox area = Ui.Field<TextValueTextBox>(form, "txtAreaStyle");
+            Assert.Equal("江苏", area.Text);
+            Assert.Equal("0102", area.Value);
+        }
+
+        [Fact]
+        public void SupplierNameFillsSimpleCode()
+        {
+            Ui.Field<TextBox>(form, "txtSuppliersName").Text = "江苏药业 a1-B";
+            Assert.Equal("JSYYA1B", Ui.Field<TextBox>(form, "txtSimpleCode").Text);
+        }
+
+        [Fact]
+        public void AddWithRequiredFieldEmptyShowsMessageAndAddsNothing()
+        {
+            Ui.Field<TabControl>(form, "tbcSuppliers").SelectedIndex = 1;
+            TextBox code = Ui.Field<TextBox>(form, "txtSuppliersCode");
+            code.Text = "S001";
+            Ui.Field<TextBox>(form, "txtSuppliersName").Text = "江苏药业";
+            // A locked code box is only unlocked and blanked by the first press.
+            code.ReadOnly = true;
+            Assert.Empty(Ui.AnswerMessageBoxes(() => Ui.Call(form, "btnAdd_Click", form, EventArgs.Empty)));
+            Assert.False(code.ReadOnly);
+            Assert.Equal("", code.Text);
+            code.Text = "S001";
+            var texts = Ui.AnswerMessageBoxes(() => Ui.Call(form, "btnAdd_Click", form, EventArgs.Empty));
+            Assert.Equal(new[] { "h2UsZ0ZoDlQJZxggKgAZIIR2V1u1aw1O/YA6Tnp6Af8=" }, texts);
+            Assert.Equal(0, Count("T_Sys_Supplier"));
+        }
+
+        [Fact]
+        public void AddOnListTabOpensDetailTab()
+        {
+            TabControl tabs = Ui.Field<TabControl>(form, "tbcSuppliers");
+            Ui.Call(form, "btnAdd_Click", form, EventArgs.Empty);
+            Assert.Equal(1, tabs.SelectedIndex);
+        }
+
+        [Fact]
+        public void EnterMovesToNextFieldAndAnnualSalesTakesFourDecimals()
+        {
+            Ui.Field<TabControl>(form, "tbcSuppliers").SelectedIndex = 1;
+            form.Show();
+            TextBox code = Ui.Field<TextBox>(form, "txtSuppliersCode");
+            code.Focus();
+            Ui.Call(form, "TextBox_KeyPress", code, new KeyPressEventArgs('\r'));
+            Assert.Same(Ui.Field<TextBox>(form, "txtSuppliersName"), form.ActiveControl);
+
+            TextBox sales = Ui.Field<TextBox>(form, "txtAnnualSales");
+            Func<string, char, bool> refused = (text, key) =>
+            {
+                sales.Text = text;
+                KeyPressEventArgs e = new KeyPressEventArgs(key);
+                Ui.Call(form, "txtAnnualSales_KeyPress", sales, e);
+                return e.Handled;
+            };
+            Assert.False(refused("12", '3'));
+            Assert.False(refused("12", '.'));
+            Assert.True(refused("1.5", '.'));
+            Assert.True(refused("12", 'a'));
+            Assert.False(refused("1.234", '5'));
+            Assert.True(refused("1.2345", '6'));
+        }
+
+        /// <summary>Presses keys on the X display as a user would, and lets the form take them.</summary>
+        private void Press(string keys)
+        {
+            form.Activate();
+            form.ActiveControl.Focus();
+            Application.DoEvents();
+            System.Diagnostics.Process.Start("xdotool", "key --delay 50 " + keys).WaitForExit();
+            for (int i = 0; i < 20; i++)
+            {
+                System.Threading.Thread.Sleep(20);
+                Application.DoEvents();
+            }
+        }
+
+        [Fact]
+        public void AltKeysAddSaveDeleteAndExit()
+        {
+            form.Show();
+            TabControl tabs = Ui.Field<TabControl>(form, "tbcSuppliers");
+            // No row of the list is chosen.
+            Assert.Equal(new[] { "qGAqZwmQLU77TlVPm0+UXkZVDP/3i0hRCZDpYgH/" }, Ui.AnswerMessageBoxes(() => Press("alt+d")));
+            Press("alt+a");
+            Assert.Equal(1, tabs.SelectedIndex);
+            Assert.Equal(new[] { "V1u1aw1O/YA6Tnp6Af8=" }, Ui.AnswerMessageBoxes(() => Press("alt+c")));
+            // Ctrl+Alt is no shortcut.
+            Press("ctrl+alt+e");
+            Assert.False(form.IsDisposed);
+            Press("alt+e");
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void AreaEditNeedsTheRightAndThenOpensAreaEditor()
+        {
+            PublicItem.operatorItem.EmployeeID = "0001";
+            var texts = Ui.AnswerMessageBoxes(() => Ui.Call(form, "tsmAreaEdit_Click", form, EventArgs.Empty));
+            Assert.Equal(new[] { "qGChbAlnMFc6U55YIFI5ZYR2Q2dQlgH/" }, texts);
+
+            // The right's name is the text the screen hands over.
+            DbHelperOleDb.ExecuteSql("insert into UserPriority values (?, ?)", "0001", "TQBlAG4AdQBfAEEAcgBlAGEA");
+            string opened = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form editor = Application.OpenForms.OfType<AreaFrm>().FirstOrDefault();
+                if (editor != null)
+                {
+                    opened = editor.Name;
+                    editor.Close();
+                }
+            };
+            timer.Start();
+            Ui.Call(form, "tsmAreaEdit_Click", form, EventArgs.Empty);
+            timer.Dispose();
+            Assert.Equal("AreaFrm", opened);
+        }
+
+        [Fact]
+        public void AreaEditorAddsRenamesAndDeletesAreas()
+        {
+            using (AreaFrm editor = new AreaFrm())
+            {
+                Ui.Call(editor, "AreaFrm_Load", editor, EventArgs.Empty);
+                RenlaVelTreeView tree = Ui.Field<RenlaVelTreeView>(editor, "trvArea");
+                TextBox name = Ui.Field<TextBox>(editor, "txtAreaName");
+                Func<string> areas = () => string.Join(",", DbHelperOleDb.Query("select AreaCode||AreaName from T_Sys_Area order by AreaCode").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+
+                tree.SelectName = "01";
+                name.Text = "浙江";
+                Ui.Call(editor, "btnAdd_Click", editor, EventArgs.Empty);
+                Assert.Equal("01华东,0101上海,0102江苏,0103浙江,02华北,0201北京,03华南", areas());
+
+                tree.SelectName = "03";
+                name.Text = "华南区";
+                Ui.Call(editor, "btnRename_Click", editor, EventArgs.Empty);
+                Assert.Contains("03华南区", areas());
+
+                tree.SelectName = "02";
+                Assert.Equal(new[] { "请选择地区！" }, Ui.AnswerMessageBoxes(() => { tree.SelectedNode = null; Ui.Call(editor, "btnDelete_Click", editor, EventArgs.Empty); }));
+                tree.SelectName = "02";
+                Ui.AnswerMessageBoxes(() => Ui.Call(editor, "btnDelete_Click", editor, EventArgs.Empty), DialogResult.Yes);
+                Assert.Equal("01华东,0101上海,0102江苏,0103浙江,03华南区", areas());
+                Assert.Equal(new[] { "华东", "华南区" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            }
+        }
+    }
+}
