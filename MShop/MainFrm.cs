@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using RenlaVel;
+using RenlaVel.StorageFrm;
 using RenlaVel.SystemFrm;
 
 namespace MShop
@@ -13,6 +15,16 @@ namespace MShop
 
         private ToolStripMenuItem mnuSupliers;
 
+        private ToolStripMenuItem mnuStorage;
+
+        private ToolStripMenuItem mnuStorageInQuery;
+
+        private ToolStripMenuItem mnuStorageOutQuery;
+
+        private ToolStripMenuItem mnuStorageIn;
+
+        private ToolStripMenuItem mnuStorageDispatch;
+
         public MainFrm()
         {
             InitializeComponent();
@@ -23,14 +35,39 @@ namespace MShop
             new SupliersFrm().Show(this);
         }
 
+        private void mnuStorageInQuery_Click(object sender, EventArgs e)
+        {
+            new StorageInQueryFrm().Show(this);
+        }
+
+        private void mnuStorageOutQuery_Click(object sender, EventArgs e)
+        {
+            new StorageInQueryFrm(StorageOperateType.OutStorage).Show(this);
+        }
+
+        private void mnuStorageIn_Click(object sender, EventArgs e)
+        {
+            new StorageInFrm().Show(this);
+        }
+
+        private void mnuStorageDispatch_Click(object sender, EventArgs e)
+        {
+            new StorageDispatchFrm().Show(this);
+        }
+
         private void InitializeComponent()
         {
             mnuMain = new MenuStrip();
             mnuSystem = new ToolStripMenuItem();
             mnuSupliers = new ToolStripMenuItem();
+            mnuStorage = new ToolStripMenuItem();
+            mnuStorageInQuery = new ToolStripMenuItem();
+            mnuStorageOutQuery = new ToolStripMenuItem();
+            mnuStorageIn = new ToolStripMenuItem();
+            mnuStorageDispatch = new ToolStripMenuItem();
             mnuMain.SuspendLayout();
             SuspendLayout();
-            mnuMain.Items.AddRange(new ToolStripItem[] { mnuSystem });
+            mnuMain.Items.AddRange(new ToolStripItem[] { mnuSystem, mnuStorage });
             mnuMain.Name = "mnuMain";
             mnuSystem.DropDownItems.AddRange(new ToolStripItem[] { mnuSupliers });
             mnuSystem.Name = "mnuSystem";
@@ -38,6 +75,21 @@ namespace MShop
             mnuSupliers.Name = "mnuSupliers";
             mnuSupliers.Text = "供应商资料";
             mnuSupliers.Click += new EventHandler(mnuSupliers_Click);
+            mnuStorage.DropDownItems.AddRange(new ToolStripItem[] { mnuStorageIn, mnuStorageInQuery, mnuStorageOutQuery, mnuStorageDispatch });
+            mnuStorage.Name = "mnuStorage";
+            mnuStorage.Text = "库存(&K)";
+            mnuStorageIn.Name = "mnuStorageIn";
+            mnuStorageIn.Text = "药品入库";
+            mnuStorageIn.Click += new EventHandler(mnuStorageIn_Click);
+            mnuStorageInQuery.Name = "mnuStorageInQuery";
+            mnuStorageInQuery.Text = "入库单查询";
+            mnuStorageInQuery.Click += new EventHandler(mnuStorageInQuery_Click);
+            mnuStorageOutQuery.Name = "mnuStorageOutQuery";
+            mnuStorageOutQuery.Text = "采购退货单查询";
+            mnuStorageOutQuery.Click += new EventHandler(mnuStorageOutQuery_Click);
+            mnuStorageDispatch.Name = "mnuStorageDispatch";
+            mnuStorageDispatch.Text = "库存调拨";
+            mnuStorageDispatch.Click += new EventHandler(mnuStorageDispatch_Click);
             ClientSize = new System.Drawing.Size(800, 560);
             Controls.Add(mnuMain);
             MainMenuStrip = mnuMain;

@@ -29,3 +29,9 @@ CREATE TABLE T_Sys_Supplier_Drug (SuppliersCode TEXT, DrugCode TEXT);
 
 -- One row for each right an employee has.
 CREATE TABLE UserPriority (EmployeeID TEXT, PriorityName TEXT);
+
+-- Storage part (004): receipts and their lines, drugs, the program's options.
+CREATE TABLE IF NOT EXISTS T_F_Form (FID INTEGER PRIMARY KEY, SuppliersCode TEXT, SystemDate TEXT, Money REAL, Notes TEXT);
+CREATE TABLE IF NOT EXISTS T_F_FormDetail (FID INTEGER, StoreID TEXT, StoreCode TEXT, OutGoodsNumber REAL, TaxMoney REAL, FlocationCode TEXT, OutStockCode TEXT, CheckOutResult TEXT);
+CREATE TABLE IF NOT EXISTS T_Sys_DrugDetail (DrugCode TEXT PRIMARY KEY, SimpleCode TEXT, GeneralName TEXT, Spec TEXT, DrugUnit TEXT, DosageForm TEXT, Manufacturer TEXT, RetailPrice REAL, IsSpecial INTEGER DEFAULT 0);
+CREATE TABLE IF NOT EXISTS SystemOptions (OptionName TEXT PRIMARY KEY, OptionValue TEXT);

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using RenlaVel.BLL;
 using RenlaVel.Model;
-using Maticsoft.BLL;
-using Maticsoft.Model;
 using RenlaVel.Controls;
 using System.Drawing.Drawing2D;
 using RenlaVel.SystemFrm;

@@ -1,11 +1,9 @@
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using GSP;
-using GSP.Data;
 using Maticsoft.DBUtility;
 using RenlaVel.Controls;
 using RenlaVel.SystemFrm;
-using Common = RenlaVel.SystemFrm.Common;
 
 namespace RenlaVel.StorageFrm
 {

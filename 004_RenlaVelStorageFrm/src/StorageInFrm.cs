@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Maticsoft.DBUtility;
 namespace RenlaVel.StorageFrm
 {
 	public partial class StorageInFrm : Form
@@ -213,6 +215,78 @@ namespace RenlaVel.StorageFrm
 			avn.Text = a.c.bja("CFShixr/") + total.ToString();
 			CEydXwAywtxGFnmgoB9FuBevvT.Text = total.ToString();
 			TextClear();
+		}
+
+		/// <summary>Clears the line-entry boxes.</summary>
+		private void TextClear()
+		{
+			((TextBoxBase) this.avv).Clear();
+			((TextBoxBase) this.ByChZ).Clear();
+			((TextBoxBase) this.awj).Clear();
+			((TextBoxBase) this.Bxjm).Clear();
+			((TextBoxBase) this.BwYB2F6CdR9).Clear();
+			((TextBoxBase) this.awn).Clear();
+			((TextBoxBase) this.avz).Clear();
+			((TextBoxBase) this.avx).Clear();
+			avq.Clear();
+			((TextBoxBase) this.B40Yi2Jar9p8kSngjCK2I).Clear();
+			auy.Checked = false;
+			CCoCdvOFOxTHjx0F1kuDL.Text = a.c.bja("MAA=");
+			CAFS.Text = a.c.bja("MAA=");
+			Bs2CfvMv.Text = a.c.bja("MAA=");
+			awy.Text = a.c.bja("MAA=");
+			CGaDaWKo8cM67.Clear();
+		}
+
+		/// <summary>
+		/// Looks up the drug typed in the search box by its code or simple code and fills the
+		/// line-entry boxes with it; false when there is no such drug.
+		/// </summary>
+		private bool A0a4axoSq()
+		{
+			string searchText = BQScKjnJQ购员.Text.Trim();
+			DataSet drugs = DbHelperOleDb.Query("select * from T_Sys_DrugDetail where DrugCode=? or SimpleCode=?", searchText, searchText);
+			if (drugs.Tables[0].Rows.Count == 0)
+			{
+				return false;
+			}
+			DataRow drug = drugs.Tables[0].Rows[0];
+			string separator = a.c.bja("ETA=");
+			atu = drug["DrugCode"].ToString();
+			avq.Text = atu + separator + drug["GeneralName"] + separator + drug["Spec"] + separator + drug["DrugUnit"] + separator + drug["DosageForm"] + separator + drug["Manufacturer"];
+			Bxjm.Text = drug["RetailPrice"].ToString();
+			auy.Checked = drug["IsSpecial"].ToString() == "1";
+			return true;
+		}
+
+		/// <summary>
+		/// Readies the screen for a new receipt: unlocks what StorageIn_KeyPress locks when it
+		/// shows a saved one.
+		/// </summary>
+		private void Ap71FisI()
+		{
+			atj = 0;
+			avn.Enabled = true;
+			CFQjJ4X89wdBwCb.Enabled = true;
+			CEydXwAywtxGFnmgoB9FuBevvT.Enabled = true;
+			aup.Enabled = true;
+			BQScKjnJQ购员.Enabled = true;
+			avt.Enabled = true;
+			avv.Enabled = true;
+			ByChZ.Enabled = true;
+			ava.Enabled = true;
+			avj.Enabled = true;
+			BuXD3hHdx71KDxWb.Enabled = false;
+			BljjS.Enabled = true;
+			BmDiug.Enabled = true;
+			Bq3ofHx6.Visible = false;
+			Bxjm.Enabled = true;
+			BwYB2F6CdR9.Enabled = true;
+			awn.Enabled = true;
+			CGaDaWKo8cM67.Enabled = true;
+			awv.Columns[a.c.bja("RAByAHUAZwBBAG0AbwB1AG4AdAA=")].ReadOnly = false;
+			awv.Columns[a.c.bja("UwB0AG8AYwBrAFAAcgBpAGMAZQA=")].ReadOnly = false;
+			awv.Columns[a.c.bja("VQBuAGkAdABQAHIAaQBjAGUA")].ReadOnly = false;
 		}
 	}
 }

@@ -102,8 +102,8 @@ namespace RenlaVel.StorageFrm
 		private System.Windows.Forms.DataGridViewTextBoxColumn ExpirationDate;
 		private System.Windows.Forms.DataGridViewTextBoxColumn AffirmQuality;
 		private System.ComponentModel.IContainer components = null;
-		private RenlaVel.BLL.T_F_Form TInAccountBll = new T_F_Form();
-		private RenlaVel.BLL.T_F_FormDetail TInAccountGoodsBll = new T_F_FormDetail();
+		private RenlaVel.BLL.T_F_Form TInAccountBll = new RenlaVel.BLL.T_F_Form();
+		private RenlaVel.BLL.T_F_FormDetail TInAccountGoodsBll = new RenlaVel.BLL.T_F_FormDetail();
 		MyDataGridViewPrinter MyDataGridViewPrinter1 = new MyDataGridViewPrinter();
 		string strWhere = "";//查询条件
 		string strWhere1 = "";
