@@ -315,9 +315,9 @@ namespace RenlaVel.StorageFrm
             lbl3.AutoSize = true;
             lbl3.Location = new System.Drawing.Point(500, 11);
             lbl3.Name = "lbl3";
-            lbl3.Text = "单据日期";
+            lbl3.Text = "单据";
             pnlEntry.Controls.Add(lbl3);
-            auw.Location = new System.Drawing.Point(568, 8);
+            auw.Location = new System.Drawing.Point(540, 8);
             auw.Name = "auw";
             auw.Size = new System.Drawing.Size(110, 21);
             pnlEntry.Controls.Add(auw);
@@ -325,7 +325,7 @@ namespace RenlaVel.StorageFrm
             CZUK.Location = new System.Drawing.Point(700, 8);
             CZUK.Name = "CZUK";
             CZUK.Size = new System.Drawing.Size(90, 20);
-            CZUK.Text = "连续录入";
+            CZUK.Text = "选项";
             pnlEntry.Controls.Add(CZUK);
             // BQScKjnJQ购员
             lbl4.AutoSize = true;

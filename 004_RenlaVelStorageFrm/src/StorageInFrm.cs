@@ -239,13 +239,13 @@ namespace RenlaVel.StorageFrm
 		}
 
 		/// <summary>
-		/// Looks up the drug typed in the search box by its code or simple code and fills the
-		/// line-entry boxes with it; false when there is no such drug.
+		/// Looks up the drug typed in the search box by its code or simple code (upper case, as the
+		/// register makes it) and fills the line-entry boxes with it; false when there is no such drug.
 		/// </summary>
 		private bool A0a4axoSq()
 		{
 			string searchText = BQScKjnJQ购员.Text.Trim();
-			DataSet drugs = DbHelperOleDb.Query("select * from T_Sys_DrugDetail where DrugCode=? or SimpleCode=?", searchText, searchText);
+			DataSet drugs = DbHelperOleDb.Query("select * from T_Sys_DrugDetail where DrugCode=? or SimpleCode=?", searchText, searchText.ToUpper());
 			if (drugs.Tables[0].Rows.Count == 0)
 			{
 				return false;
