@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using RenlaVel.SalesFrm;
 using RenlaVel.SystemFrm;
 
 namespace MShop
@@ -13,6 +14,12 @@ namespace MShop
 
         private ToolStripMenuItem mnuSupliers;
 
+        private ToolStripMenuItem mnuSales;
+
+        private ToolStripMenuItem mnuSalesOutStorage;
+
+        private ToolStripMenuItem mnuSalesOffGoods;
+
         public MainFrm()
         {
             InitializeComponent();
@@ -23,14 +30,27 @@ namespace MShop
             new SupliersFrm().Show(this);
         }
 
+        private void mnuSalesOutStorage_Click(object sender, EventArgs e)
+        {
+            new SalesOutStorageFrm().Show(this);
+        }
+
+        private void mnuSalesOffGoods_Click(object sender, EventArgs e)
+        {
+            new SalesOffGoodsFrm().Show(this);
+        }
+
         private void InitializeComponent()
         {
             mnuMain = new MenuStrip();
             mnuSystem = new ToolStripMenuItem();
             mnuSupliers = new ToolStripMenuItem();
+            mnuSales = new ToolStripMenuItem();
+            mnuSalesOutStorage = new ToolStripMenuItem();
+            mnuSalesOffGoods = new ToolStripMenuItem();
             mnuMain.SuspendLayout();
             SuspendLayout();
-            mnuMain.Items.AddRange(new ToolStripItem[] { mnuSystem });
+            mnuMain.Items.AddRange(new ToolStripItem[] { mnuSystem, mnuSales });
             mnuMain.Name = "mnuMain";
             mnuSystem.DropDownItems.AddRange(new ToolStripItem[] { mnuSupliers });
             mnuSystem.Name = "mnuSystem";
@@ -38,6 +58,15 @@ namespace MShop
             mnuSupliers.Name = "mnuSupliers";
             mnuSupliers.Text = "供应商资料";
             mnuSupliers.Click += new EventHandler(mnuSupliers_Click);
+            mnuSales.DropDownItems.AddRange(new ToolStripItem[] { mnuSalesOutStorage, mnuSalesOffGoods });
+            mnuSales.Name = "mnuSales";
+            mnuSales.Text = "销售(&X)";
+            mnuSalesOutStorage.Name = "mnuSalesOutStorage";
+            mnuSalesOutStorage.Text = "零售出库";
+            mnuSalesOutStorage.Click += new EventHandler(mnuSalesOutStorage_Click);
+            mnuSalesOffGoods.Name = "mnuSalesOffGoods";
+            mnuSalesOffGoods.Text = "顾客退货";
+            mnuSalesOffGoods.Click += new EventHandler(mnuSalesOffGoods_Click);
             ClientSize = new System.Drawing.Size(800, 560);
             Controls.Add(mnuMain);
             MainMenuStrip = mnuMain;

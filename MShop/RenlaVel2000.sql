@@ -29,3 +29,14 @@ CREATE TABLE T_Sys_Supplier_Drug (SuppliersCode TEXT, DrugCode TEXT);
 
 -- One row for each right an employee has.
 CREATE TABLE UserPriority (EmployeeID TEXT, PriorityName TEXT);
+
+-- Sales part (003): payment styles, the options the retail screen saves, receipt layouts.
+CREATE TABLE T_Sys_PaymentStyle (PaymentStyleCode TEXT PRIMARY KEY, PaymentStyleName TEXT);
+INSERT INTO T_Sys_PaymentStyle VALUES ('01', '现金');
+INSERT INTO T_Sys_PaymentStyle VALUES ('02', '银行卡');
+INSERT INTO T_Sys_PaymentStyle VALUES ('03', '医保卡');
+
+CREATE TABLE SystemOptions (PointCode TEXT, OptionName TEXT, OptionValue TEXT);
+
+-- Receipt layouts; Flag 0 marks the ones in use.
+CREATE TABLE T_Sys_XPGS (XPGSName TEXT, Flag INTEGER DEFAULT 0);

@@ -31,7 +31,7 @@ namespace RenlaVel.SalesFrm
                     //添加
                     if ((Control.ModifierKeys == Keys.None || e.Modifiers != Keys.Alt) == false)
                     {
-                        BtnAdd();
+                        btnNew_Click(sender, e);
                         
                     }
                     break;
@@ -236,9 +236,11 @@ namespace RenlaVel.SalesFrm
                 mb.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("94uTj2VRVVNuY/dT");
                 nb.SetToolTip(mb.Controls.Owner, a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k49lUQCVLlVVU/dTDlQM//R2pWMJY95WZo9zU+9T5Wfii2RrAJUuVVVT91P5W5RehHbhT29g"));
             }
-            if (oi.Text != null && !oi.Text.Equals(""))
+            // Switching back runs this handler again; that run only restores the label and placeholder.
+            if (oi.Text != null && !oi.Text.Equals("") && !switchReverting)
             {
                 MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("94tIUfttoFKwcwlnVVNuYwz/NnEOVOd+7X4AX1VTAf8="), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                switchReverting = true;
 
                 if (CKGw2TxsL1ScJqW0w3Q9n67gtis.Checked)
                 {
@@ -249,6 +251,7 @@ namespace RenlaVel.SalesFrm
                     CKGw2TxsL1ScJqW0w3Q9n67gtis.Checked = true;
 
                 }
+                switchReverting = false;
 
             }
 

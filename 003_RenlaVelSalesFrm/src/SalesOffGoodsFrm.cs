@@ -205,11 +205,18 @@ namespace RenlaVel.SalesFrm
                 {
                     sum += float.Parse(my.Rows[i].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("dABvAHQAYQBsAA==")].Value.ToString());
                 }
+                totalWarned = false;
             }
             catch (Exception)
             {
-                MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("oYuXewCVLlX6UZNeO2DRkZ2YMVkljQH/"), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="),
-                   MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // Shown once until the lines add up again: every repaint, while the message is
+                // open or after it closes, would show it anew.
+                if (!totalWarned)
+                {
+                    totalWarned = true;
+                    MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("oYuXewCVLlX6UZNeO2DRkZ2YMVkljQH/"), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="),
+                       MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
             }
             // The same sum goes to both mt and mq, so the two always agree after a repaint.
             mt.Text = sum.ToString();
@@ -263,7 +270,7 @@ namespace RenlaVel.SalesFrm
             // placeholder if nothing is typed.
             mb.Text = "";
             mb.Focus();
-            ADTbMckVTq();
+            PrepareNewForm();
         }
 
         private void btnExit_Click(object sender, EventArgs e)

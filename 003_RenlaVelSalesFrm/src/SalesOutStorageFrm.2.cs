@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Maticsoft.BLL;
-using Maticsoft.Model;
-using CrystalDecisions.ReportSource;
 using Maticsoft.DBUtility;
 
 namespace RenlaVel.SalesFrm
@@ -87,7 +84,7 @@ namespace RenlaVel.SalesFrm
                 gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("UQB1AGEAbgB0AGkAdAB5AA==")].Value = sn.Text.Trim().ToString();
                 // Total is stored as text, e.g. 3 × 2.5 gives "7.5".
                 gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("VABvAHQAYQBsAA==")].Value = Convert.ToString(quantity * vc);
-                wb();
+                wa();
             }
         }
     }

@@ -425,5 +425,21 @@ namespace RenlaVel.SalesFrm
 			txt_Simple.Focus();
 		}
 		#endregion
+
+		#region 重算合计金额
+		/// <summary>
+		/// 重算本单的合计金额：各行金额之和
+		/// </summary>
+		private void wa()
+		{
+			float sum = 0;
+			foreach (DataGridViewRow row in gv_BuyDetail.Rows)
+			{
+				if (row.Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VABvAHQAYQBsAA==")].Value != null)
+					sum += float.Parse(row.Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VABvAHQAYQBsAA==")].Value.ToString());
+			}
+			textBox6.Text = sum.ToString();
+		}
+		#endregion
 	}
 }

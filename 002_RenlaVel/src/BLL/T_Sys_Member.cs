@@ -1,0 +1,6 @@
+namespace RenlaVel.BLL
+{
+    public class T_Sys_Member
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RenlaVel.Model
+{
+    public class T_Sys_Integral
+    {
+    }
+}

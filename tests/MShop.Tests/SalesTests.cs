@@ -1,0 +1,440 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Maticsoft.DBUtility;
+using RenlaVel;
+using RenlaVel.Controls;
+using RenlaVel.Sales;
+using RenlaVel.SalesFrm;
+using Xunit;
+
+namespace MShop.Tests
+{
+    /// <summary>The sales part: the sales-return screen and the retail sales screen, opened from the main window.</summary>
+    public class SalesTests : IClassFixture<TestDatabase>, IDisposable
+    {
+        private readonly MainFrm main = new MainFrm();
+
+        public void Dispose()
+        {
+            HoldAlt(false);
+            PublicItem.checkClose = false;
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
+                form.Dispose();
+            main.Dispose();
+        }
+
+        /// <summary>The code's own hidden text, through its accessor (the stand-in returns it unchanged).</summary>
+        private static string H(string text)
+        {
+            return a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF(text);
+        }
+
+        private T Open<T>(string menuItem) where T : Form
+        {
+            main.Show();
+            Ui.Field<ToolStripMenuItem>(main, menuItem).PerformClick();
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>Raises a control's event the way the control itself does (OnLeave, OnKeyPress …).</summary>
+        private static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>Runs action; when a dialog of type T shows, hands it to answer. Returns the dialog (null when none showed).</summary>
+        private static T WithDialog<T>(Action action, Action<T> answer) where T : Form
+        {
+            T shown = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog == null || shown != null) return;
+                shown = dialog;
+                answer(dialog);
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return shown;
+        }
+
+        /// <summary>Holds Alt down as Mono's keyboard state sees it, so Control.ModifierKeys reports it.</summary>
+        private static void HoldAlt(bool down)
+        {
+            Assembly forms = typeof(Control).Assembly;
+            object keyboard = forms.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            if (keyboard == null) return;
+            byte[] keys = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
+            keys[(int)Keys.Menu] = (byte)(down ? 0x80 : 0);
+        }
+
+        private static void KeyDown(Form form, Keys keys)
+        {
+            Ui.Call(form, "SalesFrm_KeyDown", form, new KeyEventArgs(keys));
+        }
+
+        [Fact]
+        public void MenuOpensBothSalesScreens()
+        {
+            Assert.True(Open<SalesOffGoodsFrm>("mnuSalesOffGoods").Visible);
+            Assert.True(Open<SalesOutStorageFrm>("mnuSalesOutStorage").Visible);
+        }
+
+        [Fact]
+        public void ReturnQueryWithStartAfterEndShowsTheDateMessageAndQueriesNothing()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            Ui.Field<TabControl>(form, "lp").SelectedIndex = 1;
+            Ui.Field<DateTimePicker>(form, "nu").Value = DateTime.Today;
+            Ui.Field<DateTimePicker>(form, "nt").Value = DateTime.Today.AddDays(-1);
+
+            var texts = Ui.AnswerMessageBoxes(() => Ui.Field<Button>(form, "nn").PerformClick());
+
+            Assert.Equal(new[] { H("d43LWfZl9JWUXuWLD1yOTtN+X2f2ZfSVAf8=") }, texts);
+            Assert.Null(Ui.Field<string>(form, "ot"));
+        }
+
+        [Fact]
+        public void SlipSwitchChangesLabelPlaceholderAndTooltipAndIsRefusedWhileTheSlipBoxHoldsText()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            CheckBox byGoods = Ui.Field<CheckBox>(form, "CKGw2TxsL1ScJqW0w3Q9n67gtis");
+            TextBox slip = Ui.Field<TextBox>(form, "mb");
+            Label caption = Ui.Field<Label>(form, "ls");
+            ToolTip tip = Ui.Field<ToolTip>(form, "nb");
+
+            byGoods.Checked = true;
+            Assert.Equal(H("p07BVA1U8Hka/w=="), caption.Text);
+            Assert.Equal(H("94uTj2VRp07BVCwAL2UBY2tiz2OqZw=="), slip.Text);
+            Assert.Equal(H("k49lUadOwVQNVPB5FmKnTsFU/GLzl4B7AXgWYmFnYl8BeAz/9HalYwlj3lZmj3NT71PlZ+KLZGsAlS5VVVP3U/lblF6EduFPb2A="), tip.GetToolTip(slip));
+            byGoods.Checked = false;
+            Assert.Equal(H("AJUuVVVT91Ma/w=="), caption.Text);
+            Assert.Equal(H("94uTj2VRVVNuY/dT"), slip.Text);
+            Assert.Equal(H("k49lUQCVLlVVU/dTDlQM//R2pWMJY95WZo9zU+9T5Wfii2RrAJUuVVVT91P5W5RehHbhT29g"), tip.GetToolTip(slip));
+
+            Ui.Field<TextBox>(form, "oi").Text = "T0001";
+            var texts = Ui.AnswerMessageBoxes(() => byGoods.Checked = true);
+
+            Assert.Equal(new[] { H("94tIUfttoFKwcwlnVVNuYwz/NnEOVOd+7X4AX1VTAf8=") }, texts);
+            Assert.False(byGoods.Checked);
+            Assert.Equal(H("AJUuVVVT91Ma/w=="), caption.Text);
+            Assert.Equal(H("94uTj2VRVVNuY/dT"), slip.Text);
+        }
+
+        [Fact]
+        public void SlipBoxPlaceholderClearsOnFocusAndComesBackWhenLeftEmpty()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            TextBox slip = Ui.Field<TextBox>(form, "mb");
+
+            Raise(slip, "OnGotFocus", EventArgs.Empty);
+            Assert.Equal("", slip.Text);
+            Raise(slip, "OnLostFocus", EventArgs.Empty);
+            Assert.Equal(H("94uTj2VRVVNuY/dT"), slip.Text);
+
+            slip.Text = "T0001";
+            Raise(slip, "OnGotFocus", EventArgs.Empty);
+            Raise(slip, "OnLostFocus", EventArgs.Empty);
+            Assert.Equal("T0001", slip.Text);
+
+            Ui.Field<CheckBox>(form, "CKGw2TxsL1ScJqW0w3Q9n67gtis").Checked = true;
+            slip.Text = "";
+            Raise(slip, "OnLostFocus", EventArgs.Empty);
+            Assert.Equal(H("94uTj2VRp07BVCwAL2UBY2tiz2OqZw=="), slip.Text);
+        }
+
+        [Fact]
+        public void NewResetsTheSlipFromTheButtonAndFromAltA()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            DataGridView lines = Ui.Field<DataGridView>(form, "my");
+            Action fill = () =>
+            {
+                Ui.Call(form, "InitDetailGrid");
+                lines.Rows.Add();
+                Ui.Field<TextBox>(form, "mb").Text = "T0001";
+                Ui.Field<TextBox>(form, "mt").Text = "9";
+                Ui.Field<RedTextBox>(form, "mq").Enabled = false;
+                Ui.Field<RedTextBox>(form, "mq").textBox1.Text = "9";
+            };
+            Action check = () =>
+            {
+                Assert.Equal("", Ui.Field<TextBox>(form, "mb").Text);
+                Assert.Equal("", Ui.Field<TextBox>(form, "mt").Text);
+                Assert.True(Ui.Field<RedTextBox>(form, "mq").Enabled);
+                Assert.Equal("", Ui.Field<RedTextBox>(form, "mq").textBox1.Text);
+                Assert.Equal(1, lines.Rows.Count);
+                Assert.False(lines.Columns[8].ReadOnly);
+                Assert.True(lines.Columns[9].Visible);
+                Assert.False(lines.Columns[10].Visible);
+            };
+
+            fill();
+            Ui.Field<Button>(form, "btnNew").PerformClick();
+            check();
+
+            fill();
+            HoldAlt(true);
+            KeyDown(form, Keys.A | Keys.Alt);
+            check();
+        }
+
+        [Fact]
+        public void KeyHelpOpensFromTheHelpButtonAndFromAltBOnly()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            Action<SalesOffGoodsKeyShow> close = help => help.Close();
+
+            SalesOffGoodsKeyShow shown = WithDialog(() => Ui.Field<Button>(form, "btnKeyShow").PerformClick(), close);
+            Assert.Equal(H("AJUuVQCQJ40uXqlS"), shown.Text);
+
+            Assert.Null(WithDialog(() => KeyDown(form, Keys.B | Keys.Alt), close));
+            HoldAlt(true);
+            Assert.NotNull(WithDialog(() => KeyDown(form, Keys.B | Keys.Alt), close));
+        }
+
+        [Fact]
+        public void AltEClosesTheReturnScreen()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            KeyDown(form, Keys.E);
+            Assert.False(form.IsDisposed);
+            HoldAlt(true);
+            KeyDown(form, Keys.E | Keys.Alt);
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void DiscountBoxTakesDigitsAndOnePointWithFourDecimals()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            TextBox discount = Ui.Field<RedTextBox>(form, "discountTextBox").textBox1;
+            foreach (char c in "12a.3.45678-")
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(c);
+                Raise(discount, "OnKeyPress", e);
+                if (!e.Handled) discount.AppendText(c.ToString());
+            }
+            Assert.Equal("12.3456", discount.Text);
+
+            KeyPressEventArgs enter = new KeyPressEventArgs('\r');
+            Raise(discount, "OnKeyPress", enter);
+            Assert.True(enter.Handled);
+        }
+
+        [Fact]
+        public void PrintPreviewShowsTheListGrid()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            Ui.Field<TabControl>(form, "lp").SelectedIndex = 1;
+            GridViewTab list = Ui.Field<GridViewTab>(form, "lw");
+            list.Rows.Add();
+            list.Rows[0].Cells[0].Value = "T0001";
+            PrintDocument document = Ui.Field<PrintDocument>(form, "B6sOJ801f4C");
+
+            PrintPreviewDialog preview = null;
+            Ui.AnswerMessageBoxes(() => preview = WithDialog<PrintPreviewDialog>(() => Ui.Field<Button>(form, "buttonPreview").PerformClick(), p => p.DialogResult = DialogResult.Cancel));
+
+            Assert.Same(document, preview.Document);
+            object printer = Ui.Field<MyDataGridViewPrinter>(form, "C0Wq");
+            Assert.Same(list, typeof(DataGridViewPrinter).GetField("grid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(printer));
+        }
+
+        [Fact]
+        public void TotalFollowsTheLinesWhenThePanelRepaints()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            DataGridView lines = Ui.Field<DataGridView>(form, "my");
+            Panel panel = Ui.Field<Panel>(form, "ws");
+            string total = H("dABvAHQAYQBsAA==");
+            lines.Rows.Add();
+            lines.Rows.Add();
+            lines.Rows[0].Cells[total].Value = "12.5";
+            lines.Rows[1].Cells[total].Value = "7.5";
+
+            panel.Refresh();
+            Application.DoEvents();
+            Assert.Equal("20", Ui.Field<TextBox>(form, "mt").Text);
+            Assert.Equal("20", Ui.Field<RedTextBox>(form, "mq").textBox1.Text);
+
+            lines.Rows[1].Cells[total].Value = null;
+            var texts = Ui.AnswerMessageBoxes(() =>
+            {
+                panel.Refresh();
+                Application.DoEvents();
+                panel.Refresh();
+                Application.DoEvents();
+            });
+            Assert.Equal(new[] { H("oYuXewCVLlX6UZNeO2DRkZ2YMVkljQH/") }, texts);
+            Assert.Equal("12.5", Ui.Field<TextBox>(form, "mt").Text);
+        }
+
+        [Fact]
+        public void RetailScreenOpensOnTheFirstPaymentStyleWithTheInputBoxFocused()
+        {
+            SalesOutStorageFrm form = Open<SalesOutStorageFrm>("mnuSalesOutStorage");
+            ComboBox payment = Ui.Field<ComboBox>(form, "cmb_Payment");
+            Assert.Equal(0, payment.SelectedIndex);
+            Assert.Equal("现金", payment.Text);
+            Assert.Same(form.txt_Simple, form.ActiveControl);
+        }
+
+        /// <summary>A retail form with one sale line (and a second line worth 10) chosen as the current line.</summary>
+        private SalesOutStorageFrm RetailWithLine(string kind, string stock, string unitQuantity, string price)
+        {
+            SalesOutStorageFrm form = Open<SalesOutStorageFrm>("mnuSalesOutStorage");
+            DataGridView grid = form.gv_BuyDetail;
+            grid.Rows.Add(2);
+            DataGridViewRow line = grid.Rows[0];
+            line.Cells[H("egBoAGUAbgBnAGwAaQBuAGcA")].Value = kind;
+            line.Cells[H("k15YW3Blz5E=")].Value = stock;
+            line.Cells[H("RAByAHUAZwBVAG4AaQB0AA==")].Value = "盒";
+            line.Cells[H("VQBuAGkAdABRAHUAYQBuAHQAaQB0AHkA")].Value = unitQuantity;
+            line.Cells[H("VQBuAGkAdABQAHIAaQBjAGUA")].Value = price;
+            line.Cells[H("UQB1AGEAbgB0AGkAdAB5AA==")].Value = "1";
+            line.Cells[H("VABvAHQAYQBsAA==")].Value = price;
+            line.Cells[H("TABpAHMAdABQAHIAaQBjAGUA")].Value = "4";
+            line.Cells[H("UwB0AG8AYwBrAFAAcgBpAGMAZQA=")].Value = "1";
+            line.Cells[H("AJUuVfdO")].Value = "2";
+            grid.Rows[1].Cells[H("VABvAHQAYQBsAA==")].Value = "10";
+            typeof(SalesOutStorageFrm).GetField("va", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, 0);
+            return form;
+        }
+
+        private static string Cell(SalesOutStorageFrm form, string hiddenName)
+        {
+            return (string)form.gv_BuyDetail.Rows[0].Cells[H(hiddenName)].Value;
+        }
+
+        [Fact]
+        public void QuantityAboveTheLinesStockIsCappedAndTheTotalsFollow()
+        {
+            SalesOutStorageFrm form = RetailWithLine("散", "4", "", "2.5");
+            TextBox quantity = Ui.Field<TextBox>(form, "sn");
+            TextBox saleTotal = Ui.Field<TextBox>(form, "textBox6");
+
+            Raise(quantity, "OnEnter", EventArgs.Empty);
+            Assert.Equal("1", quantity.Text);
+            quantity.Text = "6";
+            var texts = Ui.AnswerMessageBoxes(() => Raise(quantity, "OnLeave", EventArgs.Empty));
+            Assert.Single(texts);
+            Assert.Equal("4", quantity.Text);
+            Assert.Equal("4", Cell(form, "UQB1AGEAbgB0AGkAdAB5AA=="));
+            Assert.Equal("10", Cell(form, "VABvAHQAYQBsAA=="));
+            Assert.Equal("20", saleTotal.Text);
+
+            quantity.Text = "3";
+            Assert.Empty(Ui.AnswerMessageBoxes(() => Raise(quantity, "OnLeave", EventArgs.Empty)));
+            Assert.Equal("7.5", Cell(form, "VABvAHQAYQBsAA=="));
+            Assert.Equal("17.5", saleTotal.Text);
+        }
+
+        [Fact]
+        public void QuantityCapFollowsTheLineKindAndTheClerksChoice()
+        {
+            SalesOutStorageFrm form = RetailWithLine(H("dGX2Tg=="), "50", "10", "2");
+            TextBox quantity = Ui.Field<TextBox>(form, "sn");
+            quantity.Text = "12";
+            Ui.AnswerMessageBoxes(() => Raise(quantity, "OnLeave", EventArgs.Empty));
+            Assert.Equal("10", Cell(form, "UQB1AGEAbgB0AGkAdAB5AA=="));
+
+            typeof(SalesOutStorageFrm).GetField("uz", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+            quantity.Text = "12";
+            Ui.AnswerMessageBoxes(() => Raise(quantity, "OnLeave", EventArgs.Empty), DialogResult.No);
+            Assert.Equal("12", Cell(form, "UQB1AGEAbgB0AGkAdAB5AA=="));
+            Assert.Equal("24", Cell(form, "VABvAHQAYQBsAA=="));
+            Ui.AnswerMessageBoxes(() => Raise(quantity, "OnLeave", EventArgs.Empty), DialogResult.Yes);
+            Assert.Equal("10", Cell(form, "UQB1AGEAbgB0AGkAdAB5AA=="));
+
+            foreach (string text in new[] { "0", "abc" })
+            {
+                quantity.Text = text;
+                Raise(quantity, "OnLeave", EventArgs.Empty);
+                Assert.Equal("10", Cell(form, "UQB1AGEAbgB0AGkAdAB5AA=="));
+            }
+        }
+
+        [Fact]
+        public void PriceBelowTheFloorIsRaisedAndTheTotalsFollow()
+        {
+            SalesOutStorageFrm form = RetailWithLine("散", "50", "", "2.5");
+            TextBox quantity = Ui.Field<TextBox>(form, "sn");
+            TextBox price = Ui.Field<TextBox>(form, "uk");
+            TextBox saleTotal = Ui.Field<TextBox>(form, "textBox6");
+            quantity.Text = "3";
+
+            Raise(price, "OnEnter", EventArgs.Empty);
+            Assert.Equal("2.5", price.Text);
+            price.Text = "1.5";
+            var texts = Ui.AnswerMessageBoxes(() => Raise(price, "OnKeyPress", new KeyPressEventArgs('\r')));
+            Assert.Equal(new[] { H("ZGtvgwBnTk/3TjpOJwA=") + "2" + H("JwA=") }, texts);
+            Assert.Equal("2", price.Text);
+            Assert.Equal("2", Cell(form, "VQBuAGkAdABQAHIAaQBjAGUA"));
+            Assert.Equal("6", Cell(form, "VABvAHQAYQBsAA=="));
+            Assert.Equal("16", saleTotal.Text);
+
+            price.Text = "3";
+            Assert.Empty(Ui.AnswerMessageBoxes(() => Raise(price, "OnLeave", EventArgs.Empty)));
+            Assert.Equal("9", Cell(form, "VABvAHQAYQBsAA=="));
+            Assert.Equal("19", saleTotal.Text);
+
+            typeof(SalesOutStorageFrm).GetField("uy", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, H("AGdOT/dO"));
+            texts = Ui.AnswerMessageBoxes(() => Raise(price, "OnLeave", EventArgs.Empty));
+            Assert.Equal("4", price.Text);
+            Assert.Equal("12", Cell(form, "VABvAHQAYQBsAA=="));
+        }
+
+        [Fact]
+        public void EachOptionBoxLeavesOneRowUnderItsNameWhoseValueFollowsTheBox()
+        {
+            SalesOutStorageFrm form = Open<SalesOutStorageFrm>("mnuSalesOutStorage");
+            var options = new[]
+            {
+                new[] { "BXt8VCpPf2sY86W", "WABTAEQARwBZAA==" }, new[] { "BWWpEFw3hOCU4YUC", "WABTAFMATAA=" },
+                new[] { "uj", "WABTAEoARwA=" }, new[] { "BPMBbfW", "SQBzAFAAcgBpAG4AdAA=" },
+                new[] { "BTxlKQ", "SwBRAFgA" }, new[] { "B9tDr4", "RABpAHMATQBlAG0A" },
+            };
+            foreach (string[] option in options)
+            {
+                CheckBox box = Ui.Field<CheckBox>(form, option[0]);
+                foreach (bool value in new[] { true, false, true })
+                {
+                    box.Checked = value;
+                    DataTable rows = DbHelperOleDb.Query("select OptionValue from SystemOptions where OptionName=?", H(option[1])).Tables[0];
+                    Assert.Equal(1, rows.Rows.Count);
+                    Assert.Equal(H(value ? "MQA=" : "MAA="), rows.Rows[0][0]);
+                }
+            }
+            Assert.Equal(6, DbHelperOleDb.Query("select * from SystemOptions").Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void ShiftHandOverMarksTheCloseBeforeTheRestartOnlyWhenConfirmed()
+        {
+            SalesOutStorageFrm form = Open<SalesOutStorageFrm>("mnuSalesOutStorage");
+            Button shift = Ui.Field<Button>(form, "button1");
+
+            SalesShiftDetailFrm cancelled = WithDialog<SalesShiftDetailFrm>(() => shift.PerformClick(), d => d.CancelButton.PerformClick());
+            Assert.False(cancelled.Jiaoban);
+            Assert.False(PublicItem.checkClose);
+
+            // The restart's program name is a hidden string: with the stand-in no such program exists.
+            Assert.Throws<Win32Exception>(() => WithDialog<SalesShiftDetailFrm>(() => Ui.Call(form, "OnShiftDetailClick", shift, EventArgs.Empty), d => d.AcceptButton.PerformClick()));
+            Assert.True(PublicItem.checkClose);
+        }
+    }
+}
