@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using RenlaVel;
 using RenlaVel.StorageFrm;
+using RenlaVel.SalesFrm;
 using RenlaVel.SystemFrm;
 
 namespace MShop
@@ -24,6 +25,11 @@ namespace MShop
         private ToolStripMenuItem mnuStorageIn;
 
         private ToolStripMenuItem mnuStorageDispatch;
+        private ToolStripMenuItem mnuSales;
+
+        private ToolStripMenuItem mnuSalesOutStorage;
+
+        private ToolStripMenuItem mnuSalesOffGoods;
 
         public MainFrm()
         {
@@ -55,6 +61,16 @@ namespace MShop
             new StorageDispatchFrm().Show(this);
         }
 
+        private void mnuSalesOutStorage_Click(object sender, EventArgs e)
+        {
+            new SalesOutStorageFrm().Show(this);
+        }
+
+        private void mnuSalesOffGoods_Click(object sender, EventArgs e)
+        {
+            new SalesOffGoodsFrm().Show(this);
+        }
+
         private void InitializeComponent()
         {
             mnuMain = new MenuStrip();
@@ -65,9 +81,12 @@ namespace MShop
             mnuStorageOutQuery = new ToolStripMenuItem();
             mnuStorageIn = new ToolStripMenuItem();
             mnuStorageDispatch = new ToolStripMenuItem();
+            mnuSales = new ToolStripMenuItem();
+            mnuSalesOutStorage = new ToolStripMenuItem();
+            mnuSalesOffGoods = new ToolStripMenuItem();
             mnuMain.SuspendLayout();
             SuspendLayout();
-            mnuMain.Items.AddRange(new ToolStripItem[] { mnuSystem, mnuStorage });
+            mnuMain.Items.AddRange(new ToolStripItem[] { mnuSystem, mnuSales, mnuStorage });
             mnuMain.Name = "mnuMain";
             mnuSystem.DropDownItems.AddRange(new ToolStripItem[] { mnuSupliers });
             mnuSystem.Name = "mnuSystem";
@@ -90,6 +109,15 @@ namespace MShop
             mnuStorageDispatch.Name = "mnuStorageDispatch";
             mnuStorageDispatch.Text = "库存调拨";
             mnuStorageDispatch.Click += new EventHandler(mnuStorageDispatch_Click);
+            mnuSales.DropDownItems.AddRange(new ToolStripItem[] { mnuSalesOutStorage, mnuSalesOffGoods });
+            mnuSales.Name = "mnuSales";
+            mnuSales.Text = "销售(&X)";
+            mnuSalesOutStorage.Name = "mnuSalesOutStorage";
+            mnuSalesOutStorage.Text = "零售出库";
+            mnuSalesOutStorage.Click += new EventHandler(mnuSalesOutStorage_Click);
+            mnuSalesOffGoods.Name = "mnuSalesOffGoods";
+            mnuSalesOffGoods.Text = "顾客退货";
+            mnuSalesOffGoods.Click += new EventHandler(mnuSalesOffGoods_Click);
             ClientSize = new System.Drawing.Size(800, 560);
             Controls.Add(mnuMain);
             MainMenuStrip = mnuMain;
