@@ -20,7 +20,7 @@ namespace MShop.Tests
         static TestDatabase()
         {
             // As in Program.Main: an error a handler lets out is kept, not the end of the program.
-            Application.ThreadException += (sender, e) => Ui.Errors.Add(e.Exception.Message);
+            Application.ThreadException += (sender, e) => Ui.Errors.Add(e.Exception);
         }
 
         public TestDatabase()
@@ -39,7 +39,15 @@ namespace MShop.Tests
     public static class Ui
     {
         /// <summary>The errors that handlers let out while the forms ran.</summary>
-        public static readonly List<string> Errors = new List<string>();
+        public static readonly List<Exception> Errors = new List<Exception>();
+
+        /// <summary>Runs action and returns the errors that handlers let out meanwhile.</summary>
+        public static List<Exception> ErrorsOf(Action action)
+        {
+            int before = Errors.Count;
+            action();
+            return Errors.Skip(before).ToList();
+        }
 
         public static T Field<T>(object target, string name)
         {
@@ -83,6 +91,39 @@ namespace MShop.Tests
                 timer.Dispose();
             }
             return texts;
+        }
+
+        /// <summary>Runs action, handing each dialog of type T that shows to answer; returns those dialogs.</summary>
+        public static List<T> WithDialogs<T>(Action action, Action<T> answer) where T : Form
+        {
+            List<T> shown = new List<T>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (T dialog in Application.OpenForms.OfType<T>().Where(f => f.Modal && !shown.Contains(f)).ToList())
+                {
+                    shown.Add(dialog);
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return shown;
+        }
+
+        /// <summary>Holds Alt down as Mono's keyboard state sees it, so Control.ModifierKeys reports it.</summary>
+        public static void HoldAlt(bool down)
+        {
+            object keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            byte[] keys = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
+            keys[(int)Keys.Menu] = (byte)(down ? 0x80 : 0);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace MShop.Tests
 
         public void Dispose()
         {
-            HoldAlt(false);
+            Ui.HoldAlt(false);
             PublicItem.checkClose = false;
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
                 form.Dispose();
@@ -46,40 +46,6 @@ namespace MShop.Tests
         private static void Raise(Control control, string onEvent, EventArgs e)
         {
             typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
-        }
-
-        /// <summary>Runs action; when a dialog of type T shows, hands it to answer. Returns the dialog (null when none showed).</summary>
-        private static T WithDialog<T>(Action action, Action<T> answer) where T : Form
-        {
-            T shown = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (dialog == null || shown != null) return;
-                shown = dialog;
-                answer(dialog);
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            return shown;
-        }
-
-        /// <summary>Holds Alt down as Mono's keyboard state sees it, so Control.ModifierKeys reports it.</summary>
-        private static void HoldAlt(bool down)
-        {
-            Assembly forms = typeof(Control).Assembly;
-            object keyboard = forms.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            if (keyboard == null) return;
-            byte[] keys = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
-            keys[(int)Keys.Menu] = (byte)(down ? 0x80 : 0);
         }
 
         private static void KeyDown(Form form, Keys keys)
@@ -188,7 +154,7 @@ namespace MShop.Tests
             check();
 
             fill();
-            HoldAlt(true);
+            Ui.HoldAlt(true);
             KeyDown(form, Keys.A | Keys.Alt);
             check();
         }
@@ -199,12 +165,12 @@ namespace MShop.Tests
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
             Action<SalesOffGoodsKeyShow> close = help => help.Close();
 
-            SalesOffGoodsKeyShow shown = WithDialog(() => Ui.Field<Button>(form, "btnKeyShow").PerformClick(), close);
+            SalesOffGoodsKeyShow shown = Ui.WithDialogs(() => Ui.Field<Button>(form, "btnKeyShow").PerformClick(), close).Single();
             Assert.Equal(H("AJUuVQCQJ40uXqlS"), shown.Text);
 
-            Assert.Null(WithDialog(() => KeyDown(form, Keys.B | Keys.Alt), close));
-            HoldAlt(true);
-            Assert.NotNull(WithDialog(() => KeyDown(form, Keys.B | Keys.Alt), close));
+            Assert.Empty(Ui.WithDialogs(() => KeyDown(form, Keys.B | Keys.Alt), close));
+            Ui.HoldAlt(true);
+            Assert.Single(Ui.WithDialogs(() => KeyDown(form, Keys.B | Keys.Alt), close));
         }
 
         [Fact]
@@ -213,7 +179,7 @@ namespace MShop.Tests
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
             KeyDown(form, Keys.E);
             Assert.False(form.IsDisposed);
-            HoldAlt(true);
+            Ui.HoldAlt(true);
             KeyDown(form, Keys.E | Keys.Alt);
             Assert.True(form.IsDisposed);
         }
@@ -247,7 +213,7 @@ namespace MShop.Tests
             PrintDocument document = Ui.Field<PrintDocument>(form, "B6sOJ801f4C");
 
             PrintPreviewDialog preview = null;
-            Ui.AnswerMessageBoxes(() => preview = WithDialog<PrintPreviewDialog>(() => Ui.Field<Button>(form, "buttonPreview").PerformClick(), p => p.DialogResult = DialogResult.Cancel));
+            Ui.AnswerMessageBoxes(() => preview = Ui.WithDialogs<PrintPreviewDialog>(() => Ui.Field<Button>(form, "buttonPreview").PerformClick(), p => p.DialogResult = DialogResult.Cancel).Single());
 
             Assert.Same(document, preview.Document);
             object printer = Ui.Field<MyDataGridViewPrinter>(form, "C0Wq");
@@ -428,12 +394,12 @@ namespace MShop.Tests
             SalesOutStorageFrm form = Open<SalesOutStorageFrm>("mnuSalesOutStorage");
             Button shift = Ui.Field<Button>(form, "button1");
 
-            SalesShiftDetailFrm cancelled = WithDialog<SalesShiftDetailFrm>(() => shift.PerformClick(), d => d.CancelButton.PerformClick());
+            SalesShiftDetailFrm cancelled = Ui.WithDialogs<SalesShiftDetailFrm>(() => shift.PerformClick(), d => d.CancelButton.PerformClick()).Single();
             Assert.False(cancelled.Jiaoban);
             Assert.False(PublicItem.checkClose);
 
             // The restart's program name is a hidden string: with the stand-in no such program exists.
-            Assert.Throws<Win32Exception>(() => WithDialog<SalesShiftDetailFrm>(() => Ui.Call(form, "OnShiftDetailClick", shift, EventArgs.Empty), d => d.AcceptButton.PerformClick()));
+            Assert.Throws<Win32Exception>(() => Ui.WithDialogs<SalesShiftDetailFrm>(() => Ui.Call(form, "OnShiftDetailClick", shift, EventArgs.Empty), d => d.AcceptButton.PerformClick()));
             Assert.True(PublicItem.checkClose);
         }
     }

@@ -19,27 +19,10 @@ namespace MShop.Tests
     {
         private const string QueryError = "请从新选择日期区段或者其它条件,以便稍后查询!";
 
-        /// <summary>Runs action and returns the errors that the screens' handlers let out.</summary>
-        private static List<Exception> Errors(Action action)
-        {
-            List<Exception> errors = new List<Exception>();
-            ThreadExceptionEventHandler handler = (sender, e) => errors.Add(e.Exception);
-            Application.ThreadException += handler;
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Application.ThreadException -= handler;
-            }
-            return errors;
-        }
-
         /// <summary>Opens a screen from the main window's menu item; returns it and the errors of its Load.</summary>
         private static T Open<T>(MainFrm main, string menuItem, out List<Exception> errors) where T : Form
         {
-            errors = Errors(() => Ui.Field<ToolStripMenuItem>(main, menuItem).PerformClick());
+            errors = Ui.ErrorsOf(() => Ui.Field<ToolStripMenuItem>(main, menuItem).PerformClick());
             return Application.OpenForms.OfType<T>().Last();
         }
 
@@ -48,50 +31,6 @@ namespace MShop.Tests
             MainFrm main = new MainFrm();
             main.Show();
             return main;
-        }
-
-        /// <summary>Runs action while Alt is held down (as the X keyboard state the program reads has it).</summary>
-        private static void WithAlt(Action action)
-        {
-            Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
-            object driver = xplat.GetField("driver", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            object keyboard = driver.GetType().GetField("Keyboard", BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic).GetValue(driver);
-            byte[] keys = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
-            keys[0x12] = 0x80;
-            try
-            {
-                action();
-            }
-            finally
-            {
-                keys[0x12] = 0;
-            }
-        }
-
-        /// <summary>Runs action, answering the condition dialog it opens with answer; returns the dialogs' titles.</summary>
-        private static List<string> AnswerSearchDialog(Action action, Action<PublicSearchFrm> answer)
-        {
-            List<string> titles = new List<string>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (PublicSearchFrm dialog in Application.OpenForms.OfType<PublicSearchFrm>().Where(f => f.Visible).ToList())
-                {
-                    titles.Add(dialog.Text);
-                    answer(dialog);
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return titles;
         }
 
         [Fact]
@@ -148,7 +87,7 @@ namespace MShop.Tests
 
                 Assert.Equal(new[] { QueryError }, Ui.AnswerMessageBoxes(() => Ui.Call(query, "textBox2_KeyPress", searchBox, new KeyPressEventArgs('\r'))));
                 Assert.Equal(new[] { QueryError }, Ui.AnswerMessageBoxes(() => Ui.Field<Button>(query, "Opt_Search").PerformClick()));
-                Assert.Equal(new[] { QueryError }, Ui.AnswerMessageBoxes(() => WithAlt(() => Ui.Call(query, "FormKeyEvent", query, new KeyEventArgs(Keys.S | Keys.Alt)))));
+                Assert.Equal(new[] { QueryError }, Ui.AnswerMessageBoxes(() => { Ui.HoldAlt(true); Ui.Call(query, "FormKeyEvent", query, new KeyEventArgs(Keys.S | Keys.Alt)); Ui.HoldAlt(false); }));
 
                 // Another key in the box, or S without Alt, searches nothing.
                 Assert.Empty(Ui.AnswerMessageBoxes(() => Ui.Call(query, "textBox2_KeyPress", searchBox, new KeyPressEventArgs('a'))));
@@ -164,25 +103,27 @@ namespace MShop.Tests
         public void BillConditionDialog()
         {
             StorageInQueryFrm query = new StorageInQueryFrm();
-            Errors(query.Show);
+            Ui.ErrorsOf(query.Show);
             try
             {
                 List<string> messages = null;
-                List<string> titles = AnswerSearchDialog(() => messages = Ui.AnswerMessageBoxes(() =>
+                List<PublicSearchFrm> dialogs = Ui.WithDialogs<PublicSearchFrm>(() => messages = Ui.AnswerMessageBoxes(() =>
                 {
-                    WithAlt(() => Ui.Call(query, "FormKeyEvent", query, new KeyEventArgs(Keys.H | Keys.Alt)));
+                    Ui.HoldAlt(true);
+                    Ui.Call(query, "FormKeyEvent", query, new KeyEventArgs(Keys.H | Keys.Alt));
+                    Ui.HoldAlt(false);
                     Ui.Field<Button>(query, "Opt_Preview").PerformClick();
                 }), dialog => dialog.DialogResult = DialogResult.Cancel);
-                Assert.Equal(2, titles.Count);
+                Assert.Equal(2, dialogs.Count);
                 Assert.Empty(messages);
 
                 // A condition given: the query runs with the hidden filter before it and ends in the form's error.
-                titles = AnswerSearchDialog(() => messages = Ui.AnswerMessageBoxes(() => Ui.Field<Button>(query, "Opt_Preview").PerformClick()), dialog =>
+                dialogs = Ui.WithDialogs<PublicSearchFrm>(() => messages = Ui.AnswerMessageBoxes(() => Ui.Field<Button>(query, "Opt_Preview").PerformClick()), dialog =>
                 {
                     Ui.Field<ComboBox>(dialog, "cmbField").Text = "FID";
                     Ui.Field<Button>(dialog, "btnOK").PerformClick();
                 });
-                Assert.Single(titles);
+                Assert.Single(dialogs);
                 Assert.Equal(new[] { QueryError }, messages);
             }
             finally
@@ -195,7 +136,7 @@ namespace MShop.Tests
         public void F12FlipsSpecialGoodsAndAltEOrExitClose()
         {
             StorageInQueryFrm query = new StorageInQueryFrm();
-            Errors(query.Show);
+            Ui.ErrorsOf(query.Show);
             bool before = PublicItem.operatorItem.IsTSSP;
             Ui.Call(query, "FormKeyEvent", query, new KeyEventArgs(Keys.F12));
             Assert.Equal(!before, PublicItem.operatorItem.IsTSSP);
@@ -204,11 +145,13 @@ namespace MShop.Tests
 
             Ui.Call(query, "FormKeyEvent", query, new KeyEventArgs(Keys.E));
             Assert.False(query.IsDisposed);
-            WithAlt(() => Ui.Call(query, "FormKeyEvent", query, new KeyEventArgs(Keys.E | Keys.Alt)));
+            Ui.HoldAlt(true);
+            Ui.Call(query, "FormKeyEvent", query, new KeyEventArgs(Keys.E | Keys.Alt));
+            Ui.HoldAlt(false);
             Assert.True(query.IsDisposed);
 
             StorageInQueryFrm other = new StorageInQueryFrm();
-            Errors(other.Show);
+            Ui.ErrorsOf(other.Show);
             Ui.Field<Button>(other, "Opt_Exit").PerformClick();
             Assert.True(other.IsDisposed);
         }
@@ -220,7 +163,7 @@ namespace MShop.Tests
             DbHelperOleDb.ExecuteSql("insert into T_Sys_DrugDetail (DrugCode, SimpleCode, GeneralName, Spec, DrugUnit, DosageForm, Manufacturer, RetailPrice, IsSpecial) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
                 "D001", "AMXL", "阿莫西林胶囊", "0.25g*24", "盒", "胶囊", "华北制药", 12.5, 1);
             StorageInFrm receipt = new StorageInFrm();
-            Errors(receipt.Show);
+            Ui.ErrorsOf(receipt.Show);
             try
             {
                 TextBox search = Ui.Field<TextBox>(receipt, "BQScKjnJQ购员");
@@ -262,7 +205,7 @@ namespace MShop.Tests
         public void ReceiptLoadReadiesANewReceipt()
         {
             StorageInFrm receipt = new StorageInFrm();
-            Errors(receipt.Show);
+            Ui.ErrorsOf(receipt.Show);
             try
             {
                 string[] locked = { "aup", "BQScKjnJQ购员", "avt", "avv", "ByChZ", "ava", "avj", "BljjS", "BmDiug", "Bxjm", "BwYB2F6CdR9", "awn", "CGaDaWKo8cM67", "avn", "CFQjJ4X89wdBwCb", "CEydXwAywtxGFnmgoB9FuBevvT" };
@@ -289,7 +232,7 @@ namespace MShop.Tests
         public void ReceiptListEnterShowsNothingUntilAReceiptIsChosen()
         {
             StorageInFrm receipt = new StorageInFrm();
-            Errors(receipt.Show);
+            Ui.ErrorsOf(receipt.Show);
             try
             {
                 DataGridView list = Ui.Field<DataGridView>(receipt, "aur");

@@ -123,18 +123,11 @@ namespace MShop.Tests
             Assert.True(refused("1.2345", '6'));
         }
 
-        /// <summary>Presses keys on the X display as a user would, and lets the form take them.</summary>
-        private void Press(string keys)
+        private void PressAlt(Keys key)
         {
-            form.Activate();
-            form.ActiveControl.Focus();
-            Application.DoEvents();
-            System.Diagnostics.Process.Start("xdotool", "key --delay 50 " + keys).WaitForExit();
-            for (int i = 0; i < 20; i++)
-            {
-                System.Threading.Thread.Sleep(20);
-                Application.DoEvents();
-            }
+            Ui.HoldAlt(true);
+            Ui.Call(form, "SupliersFrm_KeyDown", form, new KeyEventArgs(key | Keys.Alt));
+            Ui.HoldAlt(false);
         }
 
         [Fact]
@@ -143,14 +136,15 @@ namespace MShop.Tests
             form.Show();
             TabControl tabs = Ui.Field<TabControl>(form, "tbcSuppliers");
             // No row of the list is chosen.
-            Assert.Equal(new[] { "qGAqZwmQLU77TlVPm0+UXkZVDP/3i0hRCZDpYgH/" }, Ui.AnswerMessageBoxes(() => Press("alt+d")));
-            Press("alt+a");
+            Assert.Equal(new[] { "qGAqZwmQLU77TlVPm0+UXkZVDP/3i0hRCZDpYgH/" }, Ui.AnswerMessageBoxes(() => PressAlt(Keys.D)));
+            PressAlt(Keys.A);
             Assert.Equal(1, tabs.SelectedIndex);
-            Assert.Equal(new[] { "V1u1aw1O/YA6Tnp6Af8=" }, Ui.AnswerMessageBoxes(() => Press("alt+c")));
-            // Ctrl+Alt is no shortcut.
-            Press("ctrl+alt+e");
+            Assert.Equal(new[] { "V1u1aw1O/YA6Tnp6Af8=" }, Ui.AnswerMessageBoxes(() => PressAlt(Keys.C)));
+            // Alt must be held: E alone, or Ctrl+Alt+E, is no shortcut.
+            Ui.Call(form, "SupliersFrm_KeyDown", form, new KeyEventArgs(Keys.E | Keys.Alt));
+            PressAlt(Keys.E | Keys.Control);
             Assert.False(form.IsDisposed);
-            Press("alt+e");
+            PressAlt(Keys.E);
             Assert.True(form.IsDisposed);
         }
 
@@ -163,21 +157,7 @@ namespace MShop.Tests
 
             // The right's name is the text the screen hands over.
             DbHelperOleDb.ExecuteSql("insert into UserPriority values (?, ?)", "0001", "TQBlAG4AdQBfAEEAcgBlAGEA");
-            string opened = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                Form editor = Application.OpenForms.OfType<AreaFrm>().FirstOrDefault();
-                if (editor != null)
-                {
-                    opened = editor.Name;
-                    editor.Close();
-                }
-            };
-            timer.Start();
-            Ui.Call(form, "tsmAreaEdit_Click", form, EventArgs.Empty);
-            timer.Dispose();
-            Assert.Equal("AreaFrm", opened);
+            Assert.Single(Ui.WithDialogs<AreaFrm>(() => Ui.Call(form, "tsmAreaEdit_Click", form, EventArgs.Empty), editor => editor.Close()));
         }
 
         [Fact]
