@@ -26,7 +26,7 @@ namespace RenlaVel.BLL
         /// <summary>The lines of the sales-return form strWhere picks.</summary>
         public DataSet GetSalesOffDetail(string strWhere)
         {
-            return DbHelperOleDb.Query("select * from T_F_FormDetail where " + strWhere);
+            return new T_F_FormDetail().StorageInDetail(strWhere);
         }
     }
 }
