@@ -1,8 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -218,6 +220,38 @@ namespace MShop.Tests
             Assert.Same(document, preview.Document);
             object printer = Ui.Field<MyDataGridViewPrinter>(form, "C0Wq");
             Assert.Same(list, typeof(DataGridViewPrinter).GetField("grid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(printer));
+        }
+
+        [Fact]
+        public void PrintPutsTheListGridsHeaderTextsOnThePrintedPage()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            Ui.Field<TabControl>(form, "lp").SelectedIndex = 1;
+            GridViewTab list = Ui.Field<GridViewTab>(form, "lw");
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(folder);
+            string[] before = Directory.GetFiles(folder, "*.pdf");
+
+            // Previewed first (the dialog draws its pages), as a user would: the print must still reach the printer.
+            Ui.AnswerMessageBoxes(() => Ui.WithDialogs<PrintPreviewDialog>(() => Ui.Field<Button>(form, "buttonPreview").PerformClick(), p =>
+            {
+                Application.DoEvents();
+                p.DialogResult = DialogResult.Cancel;
+            }));
+            Ui.AnswerMessageBoxes(() => Ui.Field<Button>(form, "buttonPrint").PerformClick());
+
+            // cups-pdf writes the page into ~/PDF; wait until a new file there reads back.
+            string text = "";
+            for (int wait = 0; text.Trim().Length == 0 && wait < 100; wait++)
+            {
+                System.Threading.Thread.Sleep(300);
+                foreach (string pdf in Directory.GetFiles(folder, "*.pdf").Except(before))
+                    using (Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+                        text = pdftotext.StandardOutput.ReadToEnd();
+            }
+            // The boxes are the grid's widths: the first columns fit the page, and their texts show as far as the box holds them.
+            foreach (DataGridViewColumn column in list.Columns.Cast<DataGridViewColumn>().Take(6))
+                Assert.Contains(column.HeaderText.Substring(0, 6), text);
         }
 
         [Fact]

@@ -18,11 +18,14 @@ namespace RenlaVel.Controls
         public void Preview(DataGridView grid, PrintDocument document, ref MyDataGridViewPrinter printer)
         {
             printer = new MyDataGridViewPrinter(grid, document);
+            PrintController controller = document.PrintController;
             using (PrintPreviewDialog preview = new PrintPreviewDialog())
             {
                 preview.Document = document;
                 preview.ShowDialog();
             }
+            // Mono's preview leaves its own controller on the document, and a later Print would go to it.
+            document.PrintController = controller;
         }
 
         /// <summary>Sets printer up for grid and prints the document.</summary>
