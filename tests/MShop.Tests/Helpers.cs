@@ -100,7 +100,7 @@ namespace MShop.Tests
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                foreach (T dialog in Application.OpenForms.OfType<T>().Where(f => f.Modal && !shown.Contains(f)).ToList())
+                foreach (T dialog in Application.OpenForms.OfType<T>().Where(f => f.Modal && f.Visible && !shown.Contains(f)).ToList())
                 {
                     shown.Add(dialog);
                     answer(dialog);
