@@ -9,7 +9,7 @@ namespace RenlaVel.BLL
         /// <summary>Code and name of the areas strWhere picks, in code order, for a RenlaVelTreeView.</summary>
         public DataSet TreeData(string strWhere)
         {
-            return DbHelperOleDb.Query("select AreaCode,AreaName from T_Sys_Area" + (strWhere.Trim() == "" ? "" : " where " + strWhere) + " order by AreaCode");
+            return DbHelperOleDb.Query("select AreaCode,AreaName from T_Sys_Area" + DbHelperOleDb.Where(strWhere) + " order by AreaCode");
         }
 
         /// <summary>The first area that strWhere picks; null when none does.</summary>

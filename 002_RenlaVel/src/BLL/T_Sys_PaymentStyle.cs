@@ -8,7 +8,7 @@ namespace RenlaVel.BLL
     {
         public DataSet GetList(string strWhere)
         {
-            return DbHelperOleDb.Query("select * from T_Sys_PaymentStyle" + (strWhere.Trim() == "" ? "" : " where " + strWhere) + " order by PaymentStyleCode");
+            return DbHelperOleDb.Query("select * from T_Sys_PaymentStyle" + DbHelperOleDb.Where(strWhere) + " order by PaymentStyleCode");
         }
     }
 }

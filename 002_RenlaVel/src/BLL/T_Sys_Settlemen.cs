@@ -8,7 +8,7 @@ namespace RenlaVel.BLL
     {
         public DataSet GetList(string strWhere)
         {
-            return DbHelperOleDb.Query("select * from T_Sys_Settlemen" + (strWhere.Trim() == "" ? "" : " where " + strWhere));
+            return DbHelperOleDb.Query("select * from T_Sys_Settlemen" + DbHelperOleDb.Where(strWhere));
         }
     }
 }

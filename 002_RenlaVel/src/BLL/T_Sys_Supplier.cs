@@ -8,7 +8,7 @@ namespace RenlaVel.BLL
     {
         public DataSet GetList(string strWhere)
         {
-            return DbHelperOleDb.Query("select * from T_Sys_Supplier" + (strWhere.Trim() == "" ? "" : " where " + strWhere));
+            return DbHelperOleDb.Query("select * from T_Sys_Supplier" + DbHelperOleDb.Where(strWhere));
         }
 
         /// <summary>The first supplier that strWhere picks; null when none does.</summary>

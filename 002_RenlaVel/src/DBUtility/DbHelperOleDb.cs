@@ -83,6 +83,12 @@ namespace Maticsoft.DBUtility
             return ExecuteSql(sql, properties.Select(p => p.GetValue(model, null)).ToArray());
         }
 
+        /// <summary>" where strWhere", or nothing (all rows) when strWhere is empty.</summary>
+        public static string Where(string strWhere)
+        {
+            return strWhere.Trim() == "" ? "" : " where " + strWhere;
+        }
+
         private static SqliteCommand PrepareCommand(SqliteConnection connection, string SQLString, object[] values)
         {
             SqliteCommand command = new SqliteCommand(SQLString, connection);
