@@ -144,7 +144,22 @@ namespace RenlaVel.StorageFrm
 				{
 					if (atj <= 0 && MessageBox.Show(a.c.bja(""), a.c.bja(""), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
 					{
-						TextClear();
+						((TextBoxBase) this.avv).Clear();
+						((TextBoxBase) this.ByChZ).Clear();
+						((TextBoxBase) this.awj).Clear();
+						((TextBoxBase) this.Bxjm).Clear();
+						((TextBoxBase) this.BwYB2F6CdR9).Clear();
+						((TextBoxBase) this.awn).Clear();
+						((TextBoxBase) this.avz).Clear();
+						((TextBoxBase) this.avx).Clear();
+						avq.Clear();
+						((TextBoxBase) this.B40Yi2Jar9p8kSngjCK2I).Clear();
+						auy.Checked = false;
+						CCoCdvOFOxTHjx0F1kuDL.Text = a.c.bja("MAA=");
+						CAFS.Text = a.c.bja("MAA=");
+						Bs2CfvMv.Text = a.c.bja("MAA=");
+						awy.Text = a.c.bja("MAA=");
+						CGaDaWKo8cM67.Clear();
 						if (ata > -1)
 						{
 							try
