@@ -22,7 +22,7 @@ namespace GSP.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute(@"Data Source=dbserver.example;Initial Catalog=RenlaVel;Persist Security Info=True;User ID=sa;Password=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"Data Source=dbserver.example;Initial Catalog=RenlaVel;Persist Security Info=True")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string RenlaVelConnectionString {
             get {
@@ -32,7 +32,7 @@ namespace GSP.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=\"C:\\Documents and Settings\\Administrat" +
-            "or\\桌面\\Access数据库\\RenlaVel20001\\RenlaVel2000.mdb\";Jet OLEDB:Database Password=<password>")]
+            "or\\桌面\\Access数据库\\RenlaVel20001\\RenlaVel2000.mdb\"")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string RenlaVel2000ConnectionString {
