@@ -298,13 +298,17 @@ namespace RenlaVel.SystemFrm
 			int number = 0;
 			if (!IsCodeFree(condition))
 			{
-				// Continues numbering from the code IsCodeFree just stored in lastCode, reading
-				// everything after the prefix as the running number. With a two-character prefix
-				// and a stored code whose tail parses to 7, the new code is the prefix followed by
-				// 8 in the format below. If the tail is not a plain integer, int.Parse throws
-				// FormatException. If the stored code is shorter than the prefix, Substring throws
-				// ArgumentOutOfRangeException. Nothing in this method catches either.
-				number = int.Parse(lastCode.Substring(prefixLength)) + 1;
+				// Continues after the highest running number among the codes with this prefix,
+				// reading everything after the prefix as the number. With a two-character prefix
+				// and tails 3 and 7, the new code is the prefix followed by 8 in the format below.
+				// A code whose tail is not a number belongs to a longer prefix and is passed over.
+				number = 1;
+				foreach (DataRow row in supplierBll.GetList(condition).Tables[0].Rows)
+				{
+					int tail;
+					if (int.TryParse(row[GB5AlZm.g.AGOi575G("UwB1AHAAcABsAGkAZQByAHMAQwBvAGQAZQA=")].ToString().Substring(prefixLength), out tail) && tail >= number)
+						number = tail + 1;
+				}
 			}
 			else
 			{
@@ -321,9 +325,9 @@ namespace RenlaVel.SystemFrm
 			search.TableName = GB5AlZm.g.AGOi575G("UwBlAHQAdABsAGUAbQBlAG4A");
 			search.ShowDialog();
 			txtSettlementStyle.Text = search.trv_Search.SelectText;
-			// If the dialog closes with no node selected, SelectedNode is null and this line
-			// throws.
-			txtSettlementStyle.Value = search.trv_Search.SelectedNode.Name;
+			// With no node selected the code is empty, as the text is.
+			txtSettlementStyle.Value = search.trv_Search.SelectName;
+			search.Dispose();
 		}
 
 		private void ShowItem()
@@ -363,10 +367,11 @@ namespace RenlaVel.SystemFrm
 			Model.T_Sys_Settlemen settlement = new Model.T_Sys_Settlemen();
 			BLL.T_Sys_Settlemen settlementBll = new BLL.T_Sys_Settlemen();
 			settlement.SettlementCode = Item.SettlementStyle;
-			// The settlement name is set only when a row matches. Otherwise the box keeps whatever
-			// text it already showed.
+			// The settlement name is set when a row matches, and cleared otherwise.
 			if (settlementBll.GetList(GB5AlZm.g.AGOi575G("UwBlAHQAdABsAGUAbQBlAG4AdABDAG8AZABlACAAbABpAGsAZQAgACcA") + SqlText(settlement.SettlementCode) + GB5AlZm.g.AGOi575G("JwA=")).Tables[0].Rows.Count > 0)
 				txtSettlementStyle.Text = settlementBll.GetList(GB5AlZm.g.AGOi575G("UwBlAHQAdABsAGUAbQBlAG4AdABDAG8AZABlACAAbABpAGsAZQAgACcA") + SqlText(settlement.SettlementCode) + GB5AlZm.g.AGOi575G("JwA=")).Tables[0].Rows[0][GB5AlZm.g.AGOi575G("UwBlAHQAdABsAGUAbQBlAG4AdABOAGEAbQBlAA==")].ToString();
+			else
+				txtSettlementStyle.Text = "";
 			txtSettlementStyle.Value = Item.SettlementStyle;
 			txtQualityCertification.Text = Item.QualityCertification;
 			txtBusinessLaw.Text = Item.BusinessLaw;
@@ -460,7 +465,8 @@ namespace RenlaVel.SystemFrm
 			search.trv_Search.SelectName = txtStyle.Value;
 			search.ShowDialog();
 			txtStyle.Text = search.trv_Search.SelectText;
-			txtStyle.Value = search.trv_Search.SelectedNode.Name;
+			txtStyle.Value = search.trv_Search.SelectName;
+			search.Dispose();
 		}
 
 		private void btnSave_Click(object sender, EventArgs e)
@@ -794,7 +800,6 @@ namespace RenlaVel.SystemFrm
 			if (data.Tables[0].Rows.Count > 0)
 			{
 				// Side effect: lastCode takes the code from whichever row GetList returns first.
-				// GenerateSupplierCode relies on this call having just set it.
 				lastCode = data.Tables[0].Rows[0][GB5AlZm.g.AGOi575G("UwB1AHAAcABsAGkAZQByAHMAQwBvAGQAZQA=")].ToString();
 				return false;
 			}
@@ -917,11 +922,11 @@ namespace RenlaVel.SystemFrm
 				{
 					e.Handled = true;
 				}
-				else if (((TextBox)sender).Text.Trim().IndexOf('.') > -1)
+				else if (e.KeyChar > 31 && ((TextBox)sender).Text.Trim().IndexOf('.') > -1)
 				{
-					// Once the text holds a dot, a key reaching this point is refused when four or
-					// more characters already follow the dot. For example, 12.3456 takes no
-					// further digit.
+					// Once the text holds a dot, a digit is refused when four or more characters
+					// already follow the dot; control keys such as Backspace still pass. For
+					// example, 12.3456 takes no further digit.
 					if (!(((TextBox)sender).Text.Trim().Substring(((TextBox)sender).Text.Trim().IndexOf('.') + 1).Length < 4)) e.Handled = true;
 				}
 			}
@@ -995,6 +1000,9 @@ namespace RenlaVel.SystemFrm
 			{
 				AreaFrm areaForm = new AreaFrm();
 				areaForm.ShowDialog();
+				areaForm.Dispose();
+				// The tree shows the areas as the editor left them.
+				trvArea.DataSet = areaBll.TreeData("");
 			}
 		}
 

@@ -123,6 +123,20 @@ namespace MShop.Tests
             Assert.True(refused("1.2345", '6'));
         }
 
+        [Fact]
+        public void PickersClosedWithNothingPickedLeaveTheirBoxesEmpty()
+        {
+            form.Show();
+            foreach (string picker in new[] { "txtSettlementStyle", "txtStyle" })
+            {
+                // The picker's table name is hidden: it shows the database error and offers no rows.
+                Ui.AnswerMessageBoxes(() => Ui.WithDialogs<SearchFrm>(() => Ui.Call(form, picker + "_Click", form, EventArgs.Empty), d => d.CancelButton.PerformClick()));
+                TextValueTextBox box = Ui.Field<TextValueTextBox>(form, picker);
+                Assert.Equal("", box.Text);
+                Assert.Equal("", box.Value);
+            }
+        }
+
         private void PressAlt(Keys key)
         {
             Ui.HoldAlt(true);

@@ -12,6 +12,7 @@ namespace RenlaVel.Controls
         private DataSet dataSet;
         private string selectText = "";
         private string selectName = "";
+        private bool clearing;
 
         public DataSet DataSet
         {
@@ -19,7 +20,11 @@ namespace RenlaVel.Controls
             set
             {
                 dataSet = value;
+                // As on the .NET Framework, clearing raises no selection events (Mono would select
+                // each next node as it removes the selected one, and at last none).
+                clearing = true;
                 Nodes.Clear();
+                clearing = false;
                 if (value == null)
                     return;
                 foreach (DataRow row in value.Tables[0].Select("", value.Tables[0].Columns[0].ColumnName))
@@ -40,6 +45,12 @@ namespace RenlaVel.Controls
                 ExpandAll();
                 SelectName = selectName;
             }
+        }
+
+        protected override void OnAfterSelect(TreeViewEventArgs e)
+        {
+            if (!clearing)
+                base.OnAfterSelect(e);
         }
 
         /// <summary>The text of the selected node.</summary>
