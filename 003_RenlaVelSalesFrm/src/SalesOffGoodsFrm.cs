@@ -162,8 +162,8 @@ namespace RenlaVel.SalesFrm
 
         private void view_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // A header double-click reports RowIndex -1 and is ignored.
-            if (e.RowIndex < 0) return;
+            // A header double-click reports RowIndex -1 and is ignored, as is the blank new row.
+            if (e.RowIndex < 0 || lw.Rows[e.RowIndex].IsNewRow) return;
             ShowSalesOff(e.RowIndex);
         }
 

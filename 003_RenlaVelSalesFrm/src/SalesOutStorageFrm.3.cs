@@ -41,7 +41,8 @@ namespace RenlaVel.SalesFrm
 				{
 					if (!gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("egBoAGUAbgBnAGwAaQBuAGcA")].Value.ToString().Equals(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("dGX2Tg==")))
 					{
-						limit = gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString();
+						// An empty stock cell counts as no stock, as in the branch below.
+						limit = gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value == null || gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString().Equals("") ? a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=") : gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString();
 						if (CKGw2TxsL1ScJqW0w3Q9n67gtis > float.Parse(limit))
 						{
 							// Cuts the limit to one character after the first separator when more
@@ -122,8 +123,8 @@ namespace RenlaVel.SalesFrm
 			catch (System.Exception) 
 			{
 				// If the current row can't be read, the previous row's quantity is shown instead;
-				// no row selected means no change.
-				if (va == -1) return;
+				// no row selected, or no row before it, means no change.
+				if (va < 1) return;
 				sn.Text = gv_BuyDetail.Rows[va-1].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UQB1AGEAbgB0AGkAdAB5AA==")].Value.ToString();
 			}
 
@@ -139,6 +140,7 @@ namespace RenlaVel.SalesFrm
 		{
 			SalesShiftDetailFrm asf = new SalesShiftDetailFrm();
             asf.ShowDialog();
+			asf.Dispose();
 			if (asf.Jiaoban)
 			{
 				// Set before the restart because Environment.Exit ends the process at once,
@@ -177,10 +179,10 @@ namespace RenlaVel.SalesFrm
 				}
 				else
 				{
-					if (((System.Windows.Forms.TextBox)sender).Text.Trim().IndexOf('.') > -1)
+					if (e.KeyChar > 31 && ((System.Windows.Forms.TextBox)sender).Text.Trim().IndexOf('.') > -1)
 					{
-						// No further keys are accepted once four or more characters follow the
-						// point.
+						// No further digits are accepted once four or more characters follow the
+						// point; control keys such as Backspace still pass.
 						if (((System.Windows.Forms.TextBox)sender).Text.Trim().Substring(((System.Windows.Forms.TextBox)sender).Text.Trim().IndexOf('.') + 1).Length >= 4) e.Handled = true;
 					}
 				}
@@ -192,7 +194,15 @@ namespace RenlaVel.SalesFrm
 				{
 					if (uk.Text.Trim().Equals("")) return;
 					basePrice = "";
-					basePrice = GetOriginalPrice();
+					try
+					{
+						// If the floor price can't be read, the row is left as it is.
+						basePrice = GetOriginalPrice();
+					}
+					catch (System.Exception)
+					{
+						return;
+					}
 					
 					// A price below the floor price is raised to the floor after a notice.
 					if (float.Parse(uk.Text) < float.Parse(basePrice))
@@ -234,7 +244,7 @@ namespace RenlaVel.SalesFrm
 			}
 			catch (System.Exception) 
 			{
-				if (va == -1) return;
+				if (va < 1) return;
 				uk.Text = gv_BuyDetail.Rows[va-1].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value.ToString();
 			}
 

@@ -223,6 +223,17 @@ namespace MShop.Tests
         }
 
         [Fact]
+        public void DoubleClickOnTheListsBlankLastRowOpensNothing()
+        {
+            SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
+            GridViewTab list = Ui.Field<GridViewTab>(form, "lw");
+            list.Rows.Add();
+            list.Rows[0].Cells[0].Value = "T0001";
+            Ui.Call(form, "view_CellDoubleClick", list, new DataGridViewCellEventArgs(0, list.NewRowIndex));
+            Assert.Equal(H("94uTj2VRVVNuY/dT"), Ui.Field<TextBox>(form, "mb").Text);
+        }
+
+        [Fact]
         public void PrintPutsTheListGridsHeaderTextsOnThePrintedPage()
         {
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
@@ -341,6 +352,10 @@ namespace MShop.Tests
             Assert.Empty(Ui.AnswerMessageBoxes(() => Raise(quantity, "OnLeave", EventArgs.Empty)));
             Assert.Equal("7.5", Cell(form, "VABvAHQAYQBsAA=="));
             Assert.Equal("17.5", saleTotal.Text);
+
+            // A line with no stock figure reads as the code's hidden zero, where the check then fails.
+            form.gv_BuyDetail.Rows[0].Cells[H("k15YW3Blz5E=")].Value = null;
+            Assert.Throws<FormatException>(() => Ui.Call(form, "OnQuantityConfirm", quantity, EventArgs.Empty));
         }
 
         [Fact]
@@ -396,6 +411,19 @@ namespace MShop.Tests
             texts = Ui.AnswerMessageBoxes(() => Raise(price, "OnLeave", EventArgs.Empty));
             Assert.Equal("4", price.Text);
             Assert.Equal("12", Cell(form, "VABvAHQAYQBsAA=="));
+        }
+
+        [Fact]
+        public void PriceBoxRefusesAFifthDecimalButTakesBackspace()
+        {
+            SalesOutStorageFrm form = Open<SalesOutStorageFrm>("mnuSalesOutStorage");
+            TextBox price = Ui.Field<TextBox>(form, "uk");
+            price.Text = "2.1234";
+            KeyPressEventArgs digit = new KeyPressEventArgs('5'), backspace = new KeyPressEventArgs('\b');
+            Raise(price, "OnKeyPress", digit);
+            Raise(price, "OnKeyPress", backspace);
+            Assert.True(digit.Handled);
+            Assert.False(backspace.Handled);
         }
 
         [Fact]
