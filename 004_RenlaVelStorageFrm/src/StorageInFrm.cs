@@ -10,7 +10,7 @@ namespace RenlaVel.StorageFrm
 		private void AddDrugRow()
 		{
 			int rowIndex = 0;
-			if (((DataGridView) this.awv).Rows.Count >= 1 && ((DataGridView) this.awv).Rows[atx].Cells[a.c.bja("RAByAHUAZwBDAG8AZABlAA==")].Value != null)
+			if (((DataGridView) this.awv).Rows.Count >= 1 && ((DataGridView) this.awv).Rows[((DataGridView) this.awv).Rows.Count - 1].Cells[a.c.bja("RAByAHUAZwBDAG8AZABlAA==")].Value != null)
 			{
 				rowIndex = ((DataGridView) this.awv).Rows.Count;
 			}
@@ -210,7 +210,8 @@ namespace RenlaVel.StorageFrm
 			}
 			for (int i = 0; i < ((DataGridView) this.awv).Rows.Count; i++)
 			{
-				total += Convert.ToDecimal(((DataGridView) this.awv).Rows[i].Cells[a.c.bja("")].Value.ToString());
+				if (((DataGridView) this.awv).Rows[i].Cells[a.c.bja("")].Value != null && !((DataGridView) this.awv).Rows[i].Cells[a.c.bja("")].Value.ToString().Equals(""))
+					total += Convert.ToDecimal(((DataGridView) this.awv).Rows[i].Cells[a.c.bja("")].Value.ToString());
 			}
 			avn.Text = a.c.bja("CFShixr/") + total.ToString();
 			CEydXwAywtxGFnmgoB9FuBevvT.Text = total.ToString();

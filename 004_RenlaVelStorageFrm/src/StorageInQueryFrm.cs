@@ -1189,6 +1189,7 @@ namespace RenlaVel.StorageFrm
 			frmP.SearchTable ="";
 			frmP.TitleText = StringCipher.Decode("ZVGTXlVT5Wfiiw==");
 			frmP.ShowDialog();
+			frmP.Dispose();
 
 			if (frmP.SearchString=="") return;
 			if (opType == StringCipher.Decode("TwB1AHQA"))
