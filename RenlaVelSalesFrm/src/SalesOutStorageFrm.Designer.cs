@@ -28,9 +28,9 @@ namespace RenlaVel.SalesFrm
             label4 = new Label();
             txt_Simple = new TextBox();
             label5 = new Label();
-            sn = new TextBox();
+            txt_Quantity = new TextBox();
             label6 = new Label();
-            uk = new TextBox();
+            txt_Price = new TextBox();
             label7 = new Label();
             ul = new TextBox();
             label25 = new Label();
@@ -74,12 +74,12 @@ namespace RenlaVel.SalesFrm
             textBox23 = new TextBox();
             textBox24 = new TextBox();
             textBox25 = new TextBox();
-            BXt8VCpPf2sY86W = new CheckBox();
-            BWWpEFw3hOCU4YUC = new CheckBox();
-            uj = new CheckBox();
-            BPMBbfW = new CheckBox();
-            BTxlKQ = new CheckBox();
-            B9tDr4 = new CheckBox();
+            chk_TaxFree = new CheckBox();
+            chk_Store = new CheckBox();
+            chk_Points = new CheckBox();
+            chk_DirectPrint = new CheckBox();
+            chk_TicketType = new CheckBox();
+            chk_PrinterType = new CheckBox();
             radioButton1 = new RadioButton();
             radioButton2 = new RadioButton();
             button1 = new Button();
@@ -167,9 +167,9 @@ namespace RenlaVel.SalesFrm
             panel2.Controls.Add(label4);
             panel2.Controls.Add(txt_Simple);
             panel2.Controls.Add(label5);
-            panel2.Controls.Add(sn);
+            panel2.Controls.Add(txt_Quantity);
             panel2.Controls.Add(label6);
-            panel2.Controls.Add(uk);
+            panel2.Controls.Add(txt_Price);
             panel2.Controls.Add(label7);
             panel2.Controls.Add(ul);
             panel2.Controls.Add(label25);
@@ -291,15 +291,15 @@ namespace RenlaVel.SalesFrm
             label5.Name = "label5";
             label5.Text = "数量：";
             //
-            //sn
+            //txt_Quantity
             //
-            sn.Location = new System.Drawing.Point(300, 6);
-            sn.Name = "sn";
-            sn.Size = new System.Drawing.Size(70, 21);
-            sn.TabIndex = 1;
-            sn.Enter += new System.EventHandler(OnQuantityEnter);
-            sn.KeyPress += new KeyPressEventHandler(OnEditKeyPress);
-            sn.Leave += new System.EventHandler(OnQuantityConfirm);
+            txt_Quantity.Location = new System.Drawing.Point(300, 6);
+            txt_Quantity.Name = "txt_Quantity";
+            txt_Quantity.Size = new System.Drawing.Size(70, 21);
+            txt_Quantity.TabIndex = 1;
+            txt_Quantity.Enter += new System.EventHandler(OnQuantityEnter);
+            txt_Quantity.KeyPress += new KeyPressEventHandler(OnEditKeyPress);
+            txt_Quantity.Leave += new System.EventHandler(OnQuantityConfirm);
             //
             //label6
             //
@@ -308,15 +308,15 @@ namespace RenlaVel.SalesFrm
             label6.Name = "label6";
             label6.Text = "单价：";
             //
-            //uk
+            //txt_Price
             //
-            uk.Location = new System.Drawing.Point(430, 6);
-            uk.Name = "uk";
-            uk.Size = new System.Drawing.Size(70, 21);
-            uk.TabIndex = 2;
-            uk.Enter += new System.EventHandler(OnPriceEnter);
-            uk.KeyPress += new KeyPressEventHandler(OnEditKeyPress);
-            uk.Leave += new System.EventHandler(OnPriceLeave);
+            txt_Price.Location = new System.Drawing.Point(430, 6);
+            txt_Price.Name = "txt_Price";
+            txt_Price.Size = new System.Drawing.Size(70, 21);
+            txt_Price.TabIndex = 2;
+            txt_Price.Enter += new System.EventHandler(OnPriceEnter);
+            txt_Price.KeyPress += new KeyPressEventHandler(OnEditKeyPress);
+            txt_Price.Leave += new System.EventHandler(OnPriceLeave);
             //
             //label7
             //
@@ -480,12 +480,12 @@ namespace RenlaVel.SalesFrm
             //
             //groupBox3
             //
-            groupBox3.Controls.Add(BXt8VCpPf2sY86W);
-            groupBox3.Controls.Add(BWWpEFw3hOCU4YUC);
-            groupBox3.Controls.Add(uj);
-            groupBox3.Controls.Add(BPMBbfW);
-            groupBox3.Controls.Add(BTxlKQ);
-            groupBox3.Controls.Add(B9tDr4);
+            groupBox3.Controls.Add(chk_TaxFree);
+            groupBox3.Controls.Add(chk_Store);
+            groupBox3.Controls.Add(chk_Points);
+            groupBox3.Controls.Add(chk_DirectPrint);
+            groupBox3.Controls.Add(chk_TicketType);
+            groupBox3.Controls.Add(chk_PrinterType);
             groupBox3.Controls.Add(radioButton1);
             groupBox3.Controls.Add(radioButton2);
             groupBox3.Dock = DockStyle.Fill;
@@ -688,53 +688,53 @@ namespace RenlaVel.SalesFrm
             textBox25.ReadOnly = true;
             textBox25.TabStop = false;
             //
-            //BXt8VCpPf2sY86W
+            //chk_TaxFree
             //
-            BXt8VCpPf2sY86W.AutoSize = true;
-            BXt8VCpPf2sY86W.Location = new System.Drawing.Point(10, 22);
-            BXt8VCpPf2sY86W.Name = "BXt8VCpPf2sY86W";
-            BXt8VCpPf2sY86W.Text = "部门免税";
-            BXt8VCpPf2sY86W.CheckedChanged += new System.EventHandler(OnTaxFreeCheckedChanged);
+            chk_TaxFree.AutoSize = true;
+            chk_TaxFree.Location = new System.Drawing.Point(10, 22);
+            chk_TaxFree.Name = "chk_TaxFree";
+            chk_TaxFree.Text = "部门免税";
+            chk_TaxFree.CheckedChanged += new System.EventHandler(OnTaxFreeCheckedChanged);
             //
-            //BWWpEFw3hOCU4YUC
+            //chk_Store
             //
-            BWWpEFw3hOCU4YUC.AutoSize = true;
-            BWWpEFw3hOCU4YUC.Location = new System.Drawing.Point(130, 22);
-            BWWpEFw3hOCU4YUC.Name = "BWWpEFw3hOCU4YUC";
-            BWWpEFw3hOCU4YUC.Text = "启用仓库";
-            BWWpEFw3hOCU4YUC.CheckedChanged += new System.EventHandler(OnStoreCheckedChanged);
+            chk_Store.AutoSize = true;
+            chk_Store.Location = new System.Drawing.Point(130, 22);
+            chk_Store.Name = "chk_Store";
+            chk_Store.Text = "启用仓库";
+            chk_Store.CheckedChanged += new System.EventHandler(OnStoreCheckedChanged);
             //
-            //uj
+            //chk_Points
             //
-            uj.AutoSize = true;
-            uj.Location = new System.Drawing.Point(10, 50);
-            uj.Name = "uj";
-            uj.Text = "启用积分";
-            uj.CheckedChanged += new System.EventHandler(OnPointsCheckedChanged);
+            chk_Points.AutoSize = true;
+            chk_Points.Location = new System.Drawing.Point(10, 50);
+            chk_Points.Name = "chk_Points";
+            chk_Points.Text = "启用积分";
+            chk_Points.CheckedChanged += new System.EventHandler(OnPointsCheckedChanged);
             //
-            //BPMBbfW
+            //chk_DirectPrint
             //
-            BPMBbfW.AutoSize = true;
-            BPMBbfW.Location = new System.Drawing.Point(130, 50);
-            BPMBbfW.Name = "BPMBbfW";
-            BPMBbfW.Text = "小票直接打印";
-            BPMBbfW.CheckedChanged += new System.EventHandler(OnDirectPrintCheckedChanged);
+            chk_DirectPrint.AutoSize = true;
+            chk_DirectPrint.Location = new System.Drawing.Point(130, 50);
+            chk_DirectPrint.Name = "chk_DirectPrint";
+            chk_DirectPrint.Text = "小票直接打印";
+            chk_DirectPrint.CheckedChanged += new System.EventHandler(OnDirectPrintCheckedChanged);
             //
-            //BTxlKQ
+            //chk_TicketType
             //
-            BTxlKQ.AutoSize = true;
-            BTxlKQ.Location = new System.Drawing.Point(10, 78);
-            BTxlKQ.Name = "BTxlKQ";
-            BTxlKQ.Text = "小票类型";
-            BTxlKQ.CheckedChanged += new System.EventHandler(OnTicketTypeCheckedChanged);
+            chk_TicketType.AutoSize = true;
+            chk_TicketType.Location = new System.Drawing.Point(10, 78);
+            chk_TicketType.Name = "chk_TicketType";
+            chk_TicketType.Text = "小票类型";
+            chk_TicketType.CheckedChanged += new System.EventHandler(OnTicketTypeCheckedChanged);
             //
-            //B9tDr4
+            //chk_PrinterType
             //
-            B9tDr4.AutoSize = true;
-            B9tDr4.Location = new System.Drawing.Point(130, 78);
-            B9tDr4.Name = "B9tDr4";
-            B9tDr4.Text = "小票机类型";
-            B9tDr4.CheckedChanged += new System.EventHandler(OnPrinterTypeCheckedChanged);
+            chk_PrinterType.AutoSize = true;
+            chk_PrinterType.Location = new System.Drawing.Point(130, 78);
+            chk_PrinterType.Name = "chk_PrinterType";
+            chk_PrinterType.Text = "小票机类型";
+            chk_PrinterType.CheckedChanged += new System.EventHandler(OnPrinterTypeCheckedChanged);
             //
             //radioButton1
             //

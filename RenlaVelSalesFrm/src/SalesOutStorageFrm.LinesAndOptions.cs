@@ -20,16 +20,16 @@ namespace RenlaVel.SalesFrm
 		{
 			// 修改数量
 			string limit;
-			// va is the selected row index; -1 means no row is selected and nothing is done.
-			if (va > -1)
+			// -1 means no row is selected and nothing is done.
+			if (selectedRow > -1)
 			{
 				limit = "";
 				try
 				{
-					CKGw2TxsL1ScJqW0w3Q9n67gtis = float.Parse(sn.Text.Trim().ToString());
+					lineQuantity = float.Parse(txt_Quantity.Text.Trim());
 					// A zero quantity leaves the row untouched, though the field above already
 					// holds 0.
-					if (float.Parse(sn.Text.Trim().ToString()) == 0) return;
+					if (float.Parse(txt_Quantity.Text.Trim()) == 0) return;
 				}
 				catch
 				{
@@ -37,31 +37,31 @@ namespace RenlaVel.SalesFrm
 					return;
 				}
 
-				if (gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("egBoAGUAbgBnAGwAaQBuAGcA")].Value != null)
+				if (gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("egBoAGUAbgBnAGwAaQBuAGcA")].Value != null)
 				{
-					if (!gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("egBoAGUAbgBnAGwAaQBuAGcA")].Value.ToString().Equals(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("dGX2Tg==")))
+					if (!gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("egBoAGUAbgBnAGwAaQBuAGcA")].Value.ToString().Equals(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("dGX2Tg==")))
 					{
 						// An empty stock cell counts as no stock, as in the branch below.
-						limit = gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value == null || gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString().Equals("") ? a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=") : gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString();
-						if (CKGw2TxsL1ScJqW0w3Q9n67gtis > float.Parse(limit))
+						limit = gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value == null || gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString().Equals("") ? a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=") : gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString();
+						if (lineQuantity > float.Parse(limit))
 						{
 							// Cuts the limit to one character after the first separator when more
 							// than one follows the last one, e.g. a 7-character text with the
 							// separator at index 2 becomes its first 4 characters.
 							if (limit.IndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) > 0 && limit.LastIndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) + 2 < limit.Length)
 								limit = limit.Substring(0, limit.IndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) + 2);
-							// When uz is false the quantity is always forced down to the limit;
+							// When allowOverStock is false the quantity is always forced down to the limit;
 							// otherwise the cashier may answer No and keep the larger quantity.
-							if (!uz)
+							if (!allowOverStock)
 							{
-								MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("ZGtvg1NfTVJ0ZfZOk15YW8+ROk4nAA==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAA=")+gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString()+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RDP9AYuVOAJUuVXBlz5EAZxpZOk4a/w==")+limit , a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-								sn.Text = limit;
+								MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("ZGtvg1NfTVJ0ZfZOk15YW8+ROk4nAA==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAA=")+gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString()+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RDP9AYuVOAJUuVXBlz5EAZxpZOk4a/w==")+limit , a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+								txt_Quantity.Text = limit;
 							}
 							else
 							{
-								if (MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("ZGtvg1NfTVJ0ZfZOk15YW8+ROk4nAA==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAA=")+gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString()+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RDP9AYuVOAJUuVXBlz5EAZxpZOk4a/w==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAAM/wmQ6WIcICZUHSAGXKdOH3UfjZNeWFsB/w=="), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+								if (MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("ZGtvg1NfTVJ0ZfZOk15YW8+ROk4nAA==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAA=")+gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString()+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RDP9AYuVOAJUuVXBlz5EAZxpZOk4a/w==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAAM/wmQ6WIcICZUHSAGXKdOH3UfjZNeWFsB/w=="), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 								{
-									sn.Text = limit;
+									txt_Quantity.Text = limit;
 								}
 							}
 						}
@@ -70,22 +70,22 @@ namespace RenlaVel.SalesFrm
 					{
 						// In this branch the limit is read from a different cell than in the
 						// branch above.
-						limit = gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABRAHUAYQBuAHQAaQB0AHkA")].Value.ToString();
-						float stockValue = float.Parse(gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value == null || gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString().Equals("")?a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA="):gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString());
-						if (CKGw2TxsL1ScJqW0w3Q9n67gtis > float.Parse(limit))
+						limit = gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABRAHUAYQBuAHQAaQB0AHkA")].Value.ToString();
+						float stockValue = float.Parse(gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value == null || gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString().Equals("")?a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA="):gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k15YW3Blz5E=")].Value.ToString());
+						if (lineQuantity > float.Parse(limit))
 						{
 							if (limit.IndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) > 0 && limit.LastIndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) + 2 < limit.Length)
 								limit = limit.Substring(0, limit.IndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) + 2);
-							if (!uz)
+							if (!allowOverStock)
 							{
-								MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("ZGtvg1NfTVLGYvaWk15YW8+ROk4nAA==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAA=")+gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString()+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RLABAYuVOAJUuVXBlz5EAZxpZOk4a/w==")+limit , a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-								sn.Text = limit;
+								MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("ZGtvg1NfTVLGYvaWk15YW8+ROk4nAA==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAA=")+gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString()+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RLABAYuVOAJUuVXBlz5EAZxpZOk4a/w==")+limit , a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+								txt_Quantity.Text = limit;
 							}
 							else
 							{
-								if (MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("ZGtvg1NfTVLGYvaWk15YW8+ROk4nAA==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAA=")+gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString()+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RDP9AYuVOAJUuVXBlz5EAZxpZOk4a/w==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAAM/wmQ6WIcICZUHSAGXKdOH3UfjZNeWFsB/w=="), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+								if (MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("ZGtvg1NfTVLGYvaWk15YW8+ROk4nAA==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAA=")+gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString()+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RDP9AYuVOAJUuVXBlz5EAZxpZOk4a/w==")+limit+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IAAM/wmQ6WIcICZUHSAGXKdOH3UfjZNeWFsB/w=="), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 								{
-									sn.Text = limit;
+									txt_Quantity.Text = limit;
 								}
 							}							
 						}
@@ -94,13 +94,13 @@ namespace RenlaVel.SalesFrm
 					
 					// The quantity is read again here so the total uses the value after any
 					// capping above.
-					CKGw2TxsL1ScJqW0w3Q9n67gtis = float.Parse(sn.Text.Trim().ToString());
-					vc = float.Parse(gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value.ToString());
-					gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UQB1AGEAbgB0AGkAdAB5AA==")].Value = sn.Text.Trim().ToString() ;
+					lineQuantity = float.Parse(txt_Quantity.Text.Trim());
+					linePrice = float.Parse(gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value.ToString());
+					gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UQB1AGEAbgB0AGkAdAB5AA==")].Value = txt_Quantity.Text.Trim() ;
 					// The line total is quantity times unit price as float, e.g. 3 × 2.5 gives
 					// "7.5"; it is stored as text.
-					gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VABvAHQAYQBsAA==")].Value = Convert.ToString(CKGw2TxsL1ScJqW0w3Q9n67gtis * vc);	
-					wa();
+					gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VABvAHQAYQBsAA==")].Value = Convert.ToString(lineQuantity * linePrice);	
+					RecalculateTotal();
 				}
 			}
 		}
@@ -118,17 +118,17 @@ namespace RenlaVel.SalesFrm
 
 			try
 			{
-				sn.Text = gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UQB1AGEAbgB0AGkAdAB5AA==")].Value.ToString();
+				txt_Quantity.Text = gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UQB1AGEAbgB0AGkAdAB5AA==")].Value.ToString();
 			}
 			catch (System.Exception) 
 			{
 				// If the current row can't be read, the previous row's quantity is shown instead;
 				// no row selected, or no row before it, means no change.
-				if (va < 1) return;
-				sn.Text = gv_BuyDetail.Rows[va-1].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UQB1AGEAbgB0AGkAdAB5AA==")].Value.ToString();
+				if (selectedRow < 1) return;
+				txt_Quantity.Text = gv_BuyDetail.Rows[selectedRow-1].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UQB1AGEAbgB0AGkAdAB5AA==")].Value.ToString();
 			}
 
-			sn.SelectAll();
+			txt_Quantity.SelectAll();
 		}
 		#endregion
 
@@ -190,9 +190,9 @@ namespace RenlaVel.SalesFrm
 
 			if (e.KeyChar == '\r')
 			{
-				if (va > -1)
+				if (selectedRow > -1)
 				{
-					if (uk.Text.Trim().Equals("")) return;
+					if (txt_Price.Text.Trim().Equals("")) return;
 					basePrice = "";
 					try
 					{
@@ -205,19 +205,19 @@ namespace RenlaVel.SalesFrm
 					}
 					
 					// A price below the floor price is raised to the floor after a notice.
-					if (float.Parse(uk.Text) < float.Parse(basePrice))
+					if (float.Parse(txt_Price.Text) < float.Parse(basePrice))
 					{
 						if (basePrice.IndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) > 0 && basePrice.LastIndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) + 2 < basePrice.Length)
 							basePrice = basePrice.Substring(0, basePrice.IndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) + 2);
 						MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("ZGtvgwBnTk/3TjpOJwA=")+basePrice+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("JwA="), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-						uk.Text = basePrice;
+						txt_Price.Text = basePrice;
 					}
 					
-					CKGw2TxsL1ScJqW0w3Q9n67gtis = float.Parse(sn.Text.Trim().ToString());
-					vc = float.Parse(uk.Text.Trim().ToString());
-					gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value = uk.Text.Trim().ToString();
-					gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VABvAHQAYQBsAA==")].Value = Convert.ToString(CKGw2TxsL1ScJqW0w3Q9n67gtis * vc);					
-					wa();
+					lineQuantity = float.Parse(txt_Quantity.Text.Trim());
+					linePrice = float.Parse(txt_Price.Text.Trim());
+					gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value = txt_Price.Text.Trim();
+					gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VABvAHQAYQBsAA==")].Value = Convert.ToString(lineQuantity * linePrice);					
+					RecalculateTotal();
 					// Focus goes back to the main input after Enter confirms the price.
 					txt_Simple.Focus();
 				}
@@ -240,15 +240,15 @@ namespace RenlaVel.SalesFrm
 			
 			try
 			{
-				uk.Text = gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value.ToString();
+				txt_Price.Text = gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value.ToString();
 			}
 			catch (System.Exception) 
 			{
-				if (va < 1) return;
-				uk.Text = gv_BuyDetail.Rows[va-1].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value.ToString();
+				if (selectedRow < 1) return;
+				txt_Price.Text = gv_BuyDetail.Rows[selectedRow-1].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value.ToString();
 			}
 
-			uk.SelectAll();		
+			txt_Price.SelectAll();		
 		}
 		#endregion
 
@@ -261,9 +261,9 @@ namespace RenlaVel.SalesFrm
 			System.Windows.Forms.Control box = (System.Windows.Forms.Control)sender;
 			box.BackColor = Color.LightGoldenrodYellow;
 			string basePrice;
-			if (va > -1)
+			if (selectedRow > -1)
 			{
-				if (uk.Text.Trim().Equals("")) return;
+				if (txt_Price.Text.Trim().Equals("")) return;
 				basePrice = "";
 				try
 				{
@@ -275,25 +275,25 @@ namespace RenlaVel.SalesFrm
 					return;
 				}
 				
-				if (float.Parse(uk.Text) < float.Parse(basePrice))
+				if (float.Parse(txt_Price.Text) < float.Parse(basePrice))
 				{
 					if (basePrice.IndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) > 0 && basePrice.LastIndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) + 2 < basePrice.Length)
 						basePrice = basePrice.Substring(0, basePrice.IndexOf(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("LgA=")) + 2);
 					MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("ZGtvgwBnTk/3TjpOJwA=")+basePrice+a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("JwA="), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-					uk.Text = basePrice;
+					txt_Price.Text = basePrice;
 				}
 				
 				// The total is rebuilt from the current quantity box and the possibly raised
 				// price.
-				CKGw2TxsL1ScJqW0w3Q9n67gtis = float.Parse(sn.Text.Trim().ToString());
-				vc = float.Parse(uk.Text.Trim().ToString());
-				gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value = uk.Text.Trim().ToString();
-				gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VABvAHQAYQBsAA==")].Value = Convert.ToString(CKGw2TxsL1ScJqW0w3Q9n67gtis * vc);				
-				wa();
+				lineQuantity = float.Parse(txt_Quantity.Text.Trim());
+				linePrice = float.Parse(txt_Price.Text.Trim());
+				gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VQBuAGkAdABQAHIAaQBjAGUA")].Value = txt_Price.Text.Trim();
+				gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("VABvAHQAYQBsAA==")].Value = Convert.ToString(lineQuantity * linePrice);				
+				RecalculateTotal();
 			}
 			// Only takes effect when no row is selected, because an empty price with a selected
 			// row has already returned above.
-			if (uk.Text.Trim().Equals("")) uk.Text = ul.Text;
+			if (txt_Price.Text.Trim().Equals("")) txt_Price.Text = ul.Text;
 		}
 		#endregion
 
@@ -304,21 +304,21 @@ namespace RenlaVel.SalesFrm
 		private string GetOriginalPrice()
 		{
 			string price = "";
-			// The floor price column depends on which of two values uy holds; any other value uses
+			// The floor price column depends on which of two values memberPriceRule holds; any other value uses
 			// a third column.
-			if (uy == a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AGdOT/dO"))
+			if (memberPriceRule == a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AGdOT/dO"))
 			{
-				price = gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("TABpAHMAdABQAHIAaQBjAGUA")].Value.ToString();
+				price = gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("TABpAHMAdABQAHIAaQBjAGUA")].Value.ToString();
 			}
 			else
 			{
-				if (uy == a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("EGIsZ/dO"))
+				if (memberPriceRule == a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("EGIsZ/dO"))
 				{
-					price = gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UwB0AG8AYwBrAFAAcgBpAGMAZQA=")].Value.ToString();
+					price = gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UwB0AG8AYwBrAFAAcgBpAGMAZQA=")].Value.ToString();
 				}
 				else
 				{
-					price = gv_BuyDetail.Rows[va].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AJUuVfdO")].Value.ToString();
+					price = gv_BuyDetail.Rows[selectedRow].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AJUuVfdO")].Value.ToString();
 				}
 			}
 
@@ -333,17 +333,17 @@ namespace RenlaVel.SalesFrm
 		/// </summary>
 		private void OnTaxFreeCheckedChanged(object sender, System.EventArgs e)
 		{
-			CdgCcu4DC69CR.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			CdgCcu4DC69CR.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAEQARwBZAA==");
-			if (BXt8VCpPf2sY86W.Checked)
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
+			optionModel.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			optionModel.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAEQARwBZAA==");
+			if (chk_TaxFree.Checked)
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
 			else
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
 			// Deleting by name before adding keeps at most one stored record for this option.
-			vr.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAEQARwBZAA=="));
-			// The same CdgCcu4DC69CR object is reused by every option handler, so all three of its
+			bll_Options.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAEQARwBZAA=="));
+			// The same optionModel object is reused by every option handler, so all three of its
 			// fields are set again before each Add.
-			vr.Add(CdgCcu4DC69CR);
+			bll_Options.Add(optionModel);
 
 			// Focus returns to the main input so scanning can go on after the switch is toggled.
 			txt_Simple.Focus();
@@ -355,14 +355,14 @@ namespace RenlaVel.SalesFrm
 		/// </summary>
 		private void OnStoreCheckedChanged(object sender, System.EventArgs e)
 		{
-			CdgCcu4DC69CR.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			CdgCcu4DC69CR.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAFMATAA=");
-			if (BWWpEFw3hOCU4YUC.Checked)
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
+			optionModel.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			optionModel.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAFMATAA=");
+			if (chk_Store.Checked)
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
 			else
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			vr.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAFMATAA="));
-			vr.Add(CdgCcu4DC69CR);
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			bll_Options.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAFMATAA="));
+			bll_Options.Add(optionModel);
 			txt_Simple.Focus();
 		}
 		#endregion
@@ -372,14 +372,14 @@ namespace RenlaVel.SalesFrm
 		/// </summary>
 		private void OnPointsCheckedChanged(object sender, System.EventArgs e)
 		{
-			CdgCcu4DC69CR.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			CdgCcu4DC69CR.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAEoARwA=");
-			if (uj.Checked)
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
+			optionModel.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			optionModel.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAEoARwA=");
+			if (chk_Points.Checked)
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
 			else
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			vr.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAEoARwA="));
-			vr.Add(CdgCcu4DC69CR);
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			bll_Options.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("WABTAEoARwA="));
+			bll_Options.Add(optionModel);
 			txt_Simple.Focus();
 		}
 		#endregion
@@ -389,14 +389,14 @@ namespace RenlaVel.SalesFrm
 		 /// </summary>
 		private void OnDirectPrintCheckedChanged(object sender, System.EventArgs e)
 		{
-			CdgCcu4DC69CR.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			CdgCcu4DC69CR.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("SQBzAFAAcgBpAG4AdAA=");
-			if (BPMBbfW.Checked)
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
+			optionModel.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			optionModel.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("SQBzAFAAcgBpAG4AdAA=");
+			if (chk_DirectPrint.Checked)
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
 			else
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			vr.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("SQBzAFAAcgBpAG4AdAA="));
-			vr.Add(CdgCcu4DC69CR);
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			bll_Options.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("SQBzAFAAcgBpAG4AdAA="));
+			bll_Options.Add(optionModel);
 			txt_Simple.Focus();
 		}
 		#endregion
@@ -406,14 +406,14 @@ namespace RenlaVel.SalesFrm
 		 /// </summary>
 		private void OnTicketTypeCheckedChanged(object sender, System.EventArgs e)
 		{
-			CdgCcu4DC69CR.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			CdgCcu4DC69CR.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("SwBRAFgA");
-			if (BTxlKQ.Checked)
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
+			optionModel.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			optionModel.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("SwBRAFgA");
+			if (chk_TicketType.Checked)
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
 			else
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			vr.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("SwBRAFgA"));
-			vr.Add(CdgCcu4DC69CR);
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			bll_Options.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("SwBRAFgA"));
+			bll_Options.Add(optionModel);
 			txt_Simple.Focus();
 		}
 		#endregion
@@ -424,14 +424,14 @@ namespace RenlaVel.SalesFrm
 		 /// </summary>
 		private void OnPrinterTypeCheckedChanged(object sender, System.EventArgs e)
 		{
-			CdgCcu4DC69CR.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			CdgCcu4DC69CR.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RABpAHMATQBlAG0A");
-			if (B9tDr4.Checked)
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
+			optionModel.PointCode = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			optionModel.OptionName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RABpAHMATQBlAG0A");
+			if (chk_PrinterType.Checked)
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MQA=");
 			else
-				CdgCcu4DC69CR.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
-			vr.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RABpAHMATQBlAG0A"));
-			vr.Add(CdgCcu4DC69CR);
+				optionModel.OptionValue = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("MAA=");
+			bll_Options.Delete(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RABpAHMATQBlAG0A"));
+			bll_Options.Add(optionModel);
 			txt_Simple.Focus();
 		}
 		#endregion
@@ -440,7 +440,7 @@ namespace RenlaVel.SalesFrm
 		/// <summary>
 		/// 重算本单的合计金额：各行金额之和
 		/// </summary>
-		private void wa()
+		private void RecalculateTotal()
 		{
 			float sum = 0;
 			foreach (DataGridViewRow row in gv_BuyDetail.Rows)

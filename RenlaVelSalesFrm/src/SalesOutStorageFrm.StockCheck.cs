@@ -36,22 +36,22 @@ namespace RenlaVel.SalesFrm
                         // length 6 with the marker at index 2, the first 4 characters remain.
                         if (stockText.IndexOf(StringDecoder.Decode("LgA=")) > 0 && stockText.LastIndexOf(StringDecoder.Decode("LgA=")) + 2 < stockText.Length)
                             stockText = stockText.Substring(0, stockText.IndexOf(StringDecoder.Decode("LgA=")) + 2);
-                        // With uz false the clerk is only informed and the quantity is always
+                        // With allowOverStock false the clerk is only informed and the quantity is always
                         // capped; otherwise the clerk chooses.
-                        if ((uz == false))
+                        if (!allowOverStock)
                         {
                             MessageBox.Show(StringDecoder.Decode("ZGtvg1NfTVJ0ZfZOk15YW8+ROk4nAA==") + stockText + StringDecoder.Decode("IAA=") + gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString() + StringDecoder.Decode("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RDP9AYuVOAJUuVXBlz5EAZxpZOk4a/w==") + stockText, StringDecoder.Decode("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            sn.Text = stockText;
+                            txt_Quantity.Text = stockText;
                         }
                         else if (MessageBox.Show(StringDecoder.Decode("ZGtvg1NfTVJ0ZfZOk15YW8+ROk4nAA==") + stockText + StringDecoder.Decode("IAA=") + gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString() + StringDecoder.Decode("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RDP9AYuVOAJUuVXBlz5EAZxpZOk4a/w==") + stockText + StringDecoder.Decode("IAAM/wmQ6WIcICZUHSAGXKdOH3UfjZNeWFsB/w=="), StringDecoder.Decode("KW6omdBjOnk="), MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                         {
-                            sn.Text = stockText;
+                            txt_Quantity.Text = stockText;
                         }
                         else
                         {
                             // Answering No keeps the entered quantity even though it exceeds
                             // stock.
-                            sn.Text = Convert.ToString(quantity);
+                            txt_Quantity.Text = Convert.ToString(quantity);
                         }
                     }
                 }
@@ -62,29 +62,29 @@ namespace RenlaVel.SalesFrm
                     {
                         if (stockText.IndexOf(StringDecoder.Decode("LgA=")) > 0 && stockText.LastIndexOf(StringDecoder.Decode("LgA=")) + 2 < stockText.Length)
                             stockText = stockText.Substring(0, stockText.IndexOf(StringDecoder.Decode("LgA=")) + 2);
-                        if ((uz == false))
+                        if (!allowOverStock)
                         {
                             MessageBox.Show(StringDecoder.Decode("ZGtvg1NfTVLGYvaWk15YW8+ROk4nAA==") + stockText + StringDecoder.Decode("IAA=") + gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString() + StringDecoder.Decode("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RLABAYuVOAJUuVXBlz5EAZxpZOk4a/w==") + stockText, StringDecoder.Decode("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            sn.Text = stockText;
+                            txt_Quantity.Text = stockText;
                         }
                         else if (MessageBox.Show(StringDecoder.Decode("ZGtvg1NfTVLGYvaWk15YW8+ROk4nAA==") + stockText + StringDecoder.Decode("IAA=") + gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("RAByAHUAZwBVAG4AaQB0AA==")].Value.ToString() + StringDecoder.Decode("JwAM/6hga1iEdnBlz5EnWY5Ok15YW8+RDP9AYuVOAJUuVXBlz5EAZxpZOk4a/w==") + stockText + StringDecoder.Decode("IAAM/wmQ6WIcICZUHSAGXO9T/YCnTh91H42TXlhbAf8="), StringDecoder.Decode("KW6omdBjOnk="), MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                         {
-                            sn.Text = stockText;
+                            txt_Quantity.Text = stockText;
                         }
                         else
                         {
-                            sn.Text = Convert.ToString(quantity);
+                            txt_Quantity.Text = Convert.ToString(quantity);
                         }
                     }
                 }
-                // The row takes whatever sn holds; when the quantity is within stock, this method
-                // leaves sn as it was. float.Parse throws on non-numeric text.
-                quantity = float.Parse(sn.Text.Trim().ToString());
-                vc = float.Parse(gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("VQBuAGkAdABQAHIAaQBjAGUA")].Value.ToString());
-                gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("UQB1AGEAbgB0AGkAdAB5AA==")].Value = sn.Text.Trim().ToString();
+                // The row takes whatever txt_Quantity holds; when the quantity is within stock, this method
+                // leaves txt_Quantity as it was. float.Parse throws on non-numeric text.
+                quantity = float.Parse(txt_Quantity.Text.Trim());
+                linePrice = float.Parse(gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("VQBuAGkAdABQAHIAaQBjAGUA")].Value.ToString());
+                gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("UQB1AGEAbgB0AGkAdAB5AA==")].Value = txt_Quantity.Text.Trim();
                 // Total is stored as text, e.g. 3 × 2.5 gives "7.5".
-                gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("VABvAHQAYQBsAA==")].Value = Convert.ToString(quantity * vc);
-                wa();
+                gv_BuyDetail.Rows[rowIndex].Cells[StringDecoder.Decode("VABvAHQAYQBsAA==")].Value = Convert.ToString(quantity * linePrice);
+                RecalculateTotal();
             }
         }
     }

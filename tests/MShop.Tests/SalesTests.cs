@@ -322,7 +322,7 @@ namespace MShop.Tests
             line.Cells[H("UwB0AG8AYwBrAFAAcgBpAGMAZQA=")].Value = "1";
             line.Cells[H("AJUuVfdO")].Value = "2";
             grid.Rows[1].Cells[H("VABvAHQAYQBsAA==")].Value = "10";
-            typeof(SalesOutStorageFrm).GetField("va", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, 0);
+            typeof(SalesOutStorageFrm).GetField("selectedRow", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, 0);
             return form;
         }
 
@@ -335,7 +335,7 @@ namespace MShop.Tests
         public void QuantityAboveTheLinesStockIsCappedAndTheTotalsFollow()
         {
             SalesOutStorageFrm form = RetailWithLine("散", "4", "", "2.5");
-            TextBox quantity = Ui.Field<TextBox>(form, "sn");
+            TextBox quantity = Ui.Field<TextBox>(form, "txt_Quantity");
             TextBox saleTotal = Ui.Field<TextBox>(form, "textBox6");
 
             Raise(quantity, "OnEnter", EventArgs.Empty);
@@ -362,12 +362,12 @@ namespace MShop.Tests
         public void QuantityCapFollowsTheLineKindAndTheClerksChoice()
         {
             SalesOutStorageFrm form = RetailWithLine(H("dGX2Tg=="), "50", "10", "2");
-            TextBox quantity = Ui.Field<TextBox>(form, "sn");
+            TextBox quantity = Ui.Field<TextBox>(form, "txt_Quantity");
             quantity.Text = "12";
             Ui.AnswerMessageBoxes(() => Raise(quantity, "OnLeave", EventArgs.Empty));
             Assert.Equal("10", Cell(form, "UQB1AGEAbgB0AGkAdAB5AA=="));
 
-            typeof(SalesOutStorageFrm).GetField("uz", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+            typeof(SalesOutStorageFrm).GetField("allowOverStock", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
             quantity.Text = "12";
             Ui.AnswerMessageBoxes(() => Raise(quantity, "OnLeave", EventArgs.Empty), DialogResult.No);
             Assert.Equal("12", Cell(form, "UQB1AGEAbgB0AGkAdAB5AA=="));
@@ -387,8 +387,8 @@ namespace MShop.Tests
         public void PriceBelowTheFloorIsRaisedAndTheTotalsFollow()
         {
             SalesOutStorageFrm form = RetailWithLine("散", "50", "", "2.5");
-            TextBox quantity = Ui.Field<TextBox>(form, "sn");
-            TextBox price = Ui.Field<TextBox>(form, "uk");
+            TextBox quantity = Ui.Field<TextBox>(form, "txt_Quantity");
+            TextBox price = Ui.Field<TextBox>(form, "txt_Price");
             TextBox saleTotal = Ui.Field<TextBox>(form, "textBox6");
             quantity.Text = "3";
 
@@ -407,7 +407,7 @@ namespace MShop.Tests
             Assert.Equal("9", Cell(form, "VABvAHQAYQBsAA=="));
             Assert.Equal("19", saleTotal.Text);
 
-            typeof(SalesOutStorageFrm).GetField("uy", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, H("AGdOT/dO"));
+            typeof(SalesOutStorageFrm).GetField("memberPriceRule", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, H("AGdOT/dO"));
             texts = Ui.AnswerMessageBoxes(() => Raise(price, "OnLeave", EventArgs.Empty));
             Assert.Equal("4", price.Text);
             Assert.Equal("12", Cell(form, "VABvAHQAYQBsAA=="));
@@ -417,7 +417,7 @@ namespace MShop.Tests
         public void PriceBoxRefusesAFifthDecimalButTakesBackspace()
         {
             SalesOutStorageFrm form = Open<SalesOutStorageFrm>("mnuSalesOutStorage");
-            TextBox price = Ui.Field<TextBox>(form, "uk");
+            TextBox price = Ui.Field<TextBox>(form, "txt_Price");
             price.Text = "2.1234";
             KeyPressEventArgs digit = new KeyPressEventArgs('5'), backspace = new KeyPressEventArgs('\b');
             Raise(price, "OnKeyPress", digit);
@@ -432,9 +432,9 @@ namespace MShop.Tests
             SalesOutStorageFrm form = Open<SalesOutStorageFrm>("mnuSalesOutStorage");
             var options = new[]
             {
-                new[] { "BXt8VCpPf2sY86W", "WABTAEQARwBZAA==" }, new[] { "BWWpEFw3hOCU4YUC", "WABTAFMATAA=" },
-                new[] { "uj", "WABTAEoARwA=" }, new[] { "BPMBbfW", "SQBzAFAAcgBpAG4AdAA=" },
-                new[] { "BTxlKQ", "SwBRAFgA" }, new[] { "B9tDr4", "RABpAHMATQBlAG0A" },
+                new[] { "chk_TaxFree", "WABTAEQARwBZAA==" }, new[] { "chk_Store", "WABTAFMATAA=" },
+                new[] { "chk_Points", "WABTAEoARwA=" }, new[] { "chk_DirectPrint", "SQBzAFAAcgBpAG4AdAA=" },
+                new[] { "chk_TicketType", "SwBRAFgA" }, new[] { "chk_PrinterType", "RABpAHMATQBlAG0A" },
             };
             foreach (string[] option in options)
             {
