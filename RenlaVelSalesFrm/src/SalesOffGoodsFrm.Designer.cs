@@ -8,31 +8,31 @@ namespace RenlaVel.SalesFrm
 
     public partial class SalesOffGoodsFrm : Form
     {
-        private TabControl lp;
+        private TabControl tabControl;
         private TabPage tabPageReturn;
         private Panel panelTop;
         private Label labelTitle;
         private Panel panelButtons;
-        private Button lu;
+        private Button buttonSave;
         private TabPage tabPageHistory;
-        private GridViewTab lw;
+        private GridViewTab gridViewTab;
         private Label labelMember;
-        private RedTextBox ly;
+        private RedTextBox memberTextBox;
         private Label labelDate;
-        private DateTimePicker ma;
-        private TextBox mw;
+        private DateTimePicker datePicker;
+        private TextBox remarkTextBox;
         private Panel panelMain;
         private Panel panelInfo;
         private Label labelCaption;
-        private Label ls;
+        private Label labelFormNo;
         private Label labelOperator;
         private Timer timerClock;
         private Label labelAmount;
         private Label labelPaid;
         private Label labelChange;
         private Label labelDiscount;
-        private RedTextBox mm;
-        private RedTextBox mq;
+        private RedTextBox amountTextBox;
+        private RedTextBox paidTextBox;
         private RedTextBox changeTextBox;
         private RedTextBox discountTextBox;
         private RedTextBox integralTextBox;
@@ -41,12 +41,12 @@ namespace RenlaVel.SalesFrm
         private Label labelCard;
         private RedTextBox balanceTextBox;
         private Label labelGoods;
-        private TextBox mb;
+        private TextBox formNoTextBox;
         private Label labelGoodsCode;
-        private DataGridView my;
+        private DataGridView goodsGridView;
         private Button btnCancel;
         private Button btnNew;
-        private ToolTip nb;
+        private ToolTip toolTip;
         private GroupBox groupBoxGoods;
         private Label labelTip;
         private DataGridViewTextBoxColumn goodsColumn1;
@@ -69,12 +69,12 @@ namespace RenlaVel.SalesFrm
         private DataGridViewTextBoxColumn goodsColumn18;
         private DataGridViewTextBoxColumn goodsColumn19;
         private DataGridViewTextBoxColumn goodsColumn20;
-        private DateTimePicker nu;
+        private DateTimePicker startDatePicker;
         private Label labelStartDate;
-        private DateTimePicker nt;
+        private DateTimePicker endDatePicker;
         private Label labelEndDate;
         private Label labelTo;
-        private Button nn;
+        private Button buttonQuery;
         private GroupBox groupBoxQuery;
         private Panel panelQuery;
         private Panel panelHistory;
@@ -92,7 +92,7 @@ namespace RenlaVel.SalesFrm
         private DataGridViewTextBoxColumn historyColumn12;
         private DataGridViewTextBoxColumn historyColumn13;
         private DataGridViewTextBoxColumn historyColumn14;
-        private TextBox oi;
+        private TextBox queryTextBox;
         private Button buttonSearch;
         private GroupBox groupBoxDetail;
         private Panel panelDetail;
@@ -105,7 +105,7 @@ namespace RenlaVel.SalesFrm
         private Button buttonPreview;
         private Button btnExit;
         private Panel panelPrint;
-        private PrintDocument B6sOJ801f4C;
+        private PrintDocument printDocument;
         private DataGridViewTextBoxColumn detailColumn1;
         private DataGridViewTextBoxColumn detailColumn2;
         private DataGridViewTextBoxColumn detailColumn3;
@@ -129,7 +129,7 @@ namespace RenlaVel.SalesFrm
         private DataGridViewTextBoxColumn detailColumn21;
         private DataGridViewTextBoxColumn detailColumn22;
         private DataGridViewTextBoxColumn detailColumn23;
-        private Panel ws;
+        private Panel panelBottom;
         private DataGridViewTextBoxColumn summaryColumn1;
         private DataGridViewTextBoxColumn summaryColumn2;
         private DataGridViewTextBoxColumn summaryColumn3;
@@ -141,15 +141,15 @@ namespace RenlaVel.SalesFrm
         private DataGridViewTextBoxColumn summaryColumn9;
         private RedTextBox cashTextBox;
         private Label labelCash;
-        private TextBox mt;
+        private TextBox totalTextBox;
         private TextBox memberPhoneTextBox;
         private TextBox memberCardTextBox;
         private TextBox memberLevelTextBox;
-        private CheckBox CKGw2TxsL1ScJqW0w3Q9n67gtis;
+        private CheckBox sspCheckBox;
         private Button btnClose;
         private bool switchReverting;
         private bool totalWarned;
-        private RenlaVel.BLL.T_F_Form ol = new RenlaVel.BLL.T_F_Form();
+        private RenlaVel.BLL.T_F_Form formBll = new RenlaVel.BLL.T_F_Form();
         private RenlaVel.BLL.T_Sys_Member memberBll = new RenlaVel.BLL.T_Sys_Member();
         private RenlaVel.Model.T_F_Form formModel = new RenlaVel.Model.T_F_Form();
         private RenlaVel.Model.T_F_FormDetail formDetailModel = new RenlaVel.Model.T_F_FormDetail();
@@ -157,18 +157,18 @@ namespace RenlaVel.SalesFrm
         private RenlaVel.Model.T_Sys_Member memberModel = new RenlaVel.Model.T_Sys_Member();
         private RenlaVel.BLL.T_Sys_Integral integralBll = new RenlaVel.BLL.T_Sys_Integral();
         private RenlaVel.Model.T_Sys_Integral integralModel = new RenlaVel.Model.T_Sys_Integral();
-        private string ot;
+        private string strWhere;
         private DataSet systemOptions = Maticsoft.DBUtility.DbHelperOleDb.Query("select OptionName,OptionValue from SystemOptions ");
-        private string C1OM = "";
+        private string selectedFormNo = "";
         private decimal totalAmount = new decimal(0);
         private decimal totalIntegral = new decimal(0);
         private decimal discountAmount = new decimal(0);
-        private DataSet CXGh = null;
-        private int CY2S = -1;
+        private DataSet queryDataSet = null;
+        private int selectedRowIndex = -1;
         private int rowCount = 0;
-        private string ow = "";
+        private string formNo = "";
         private string printTitle = "";
-        private RenlaVel.Controls.MyDataGridViewPrinter C0Wq = new RenlaVel.Controls.MyDataGridViewPrinter();
+        private RenlaVel.Controls.MyDataGridViewPrinter gridPrinter = new RenlaVel.Controls.MyDataGridViewPrinter();
 
         public SalesOffGoodsFrm()
         {
@@ -186,35 +186,35 @@ namespace RenlaVel.SalesFrm
         private void InitializeComponent()
         {
             components = new Container();
-            lp = new TabControl();
+            tabControl = new TabControl();
             tabPageReturn = new TabPage();
             tabPageHistory = new TabPage();
             panelTop = new Panel();
             labelTitle = new Label();
-            CKGw2TxsL1ScJqW0w3Q9n67gtis = new CheckBox();
-            ls = new Label();
-            mb = new TextBox();
+            sspCheckBox = new CheckBox();
+            labelFormNo = new Label();
+            formNoTextBox = new TextBox();
             labelDate = new Label();
-            ma = new DateTimePicker();
+            datePicker = new DateTimePicker();
             labelOperator = new Label();
             panelInfo = new Panel();
             labelMember = new Label();
-            ly = new RedTextBox();
+            memberTextBox = new RedTextBox();
             labelCard = new Label();
             memberCardTextBox = new TextBox();
             memberPhoneTextBox = new TextBox();
             memberLevelTextBox = new TextBox();
             labelGoods = new Label();
-            mw = new TextBox();
+            remarkTextBox = new TextBox();
             panelMain = new Panel();
             groupBoxGoods = new GroupBox();
             labelGoodsCode = new Label();
-            my = new DataGridView();
-            ws = new Panel();
+            goodsGridView = new DataGridView();
+            panelBottom = new Panel();
             labelAmount = new Label();
-            mm = new RedTextBox();
+            amountTextBox = new RedTextBox();
             labelPaid = new Label();
-            mq = new RedTextBox();
+            paidTextBox = new RedTextBox();
             labelChange = new Label();
             changeTextBox = new RedTextBox();
             labelDiscount = new Label();
@@ -226,10 +226,10 @@ namespace RenlaVel.SalesFrm
             labelCash = new Label();
             cashTextBox = new RedTextBox();
             labelCaption = new Label();
-            mt = new TextBox();
+            totalTextBox = new TextBox();
             panelButtons = new Panel();
             btnNew = new Button();
-            lu = new Button();
+            buttonSave = new Button();
             btnKeyShow = new Button();
             btnCancel = new Button();
             btnExit = new Button();
@@ -237,12 +237,12 @@ namespace RenlaVel.SalesFrm
             groupBoxQuery = new GroupBox();
             panelQuery = new Panel();
             labelStartDate = new Label();
-            nu = new DateTimePicker();
+            startDatePicker = new DateTimePicker();
             labelEndDate = new Label();
-            nt = new DateTimePicker();
+            endDatePicker = new DateTimePicker();
             labelTo = new Label();
-            oi = new TextBox();
-            nn = new Button();
+            queryTextBox = new TextBox();
+            buttonQuery = new Button();
             groupBoxDetail = new GroupBox();
             panelDetail = new Panel();
             labelPeriod = new Label();
@@ -250,15 +250,15 @@ namespace RenlaVel.SalesFrm
             labelPeriodTo = new Label();
             detailEndPicker = new DateTimePicker();
             panelHistory = new Panel();
-            lw = new GridViewTab();
+            gridViewTab = new GridViewTab();
             panelPrint = new Panel();
             buttonSearch = new Button();
             buttonPreview = new Button();
             buttonPrint = new Button();
             btnClose = new Button();
             timerClock = new Timer(components);
-            nb = new ToolTip(components);
-            B6sOJ801f4C = new PrintDocument();
+            toolTip = new ToolTip(components);
+            printDocument = new PrintDocument();
             goodsColumn1 = new DataGridViewTextBoxColumn();
             goodsColumn2 = new DataGridViewTextBoxColumn();
             goodsColumn3 = new DataGridViewTextBoxColumn();
@@ -283,39 +283,39 @@ namespace RenlaVel.SalesFrm
             summaryColumn7 = new DataGridViewTextBoxColumn();
             summaryColumn8 = new DataGridViewTextBoxColumn();
             summaryColumn9 = new DataGridViewTextBoxColumn();
-            lp.SuspendLayout();
+            tabControl.SuspendLayout();
             tabPageReturn.SuspendLayout();
             tabPageHistory.SuspendLayout();
             panelTop.SuspendLayout();
             panelInfo.SuspendLayout();
             panelMain.SuspendLayout();
             groupBoxGoods.SuspendLayout();
-            ((ISupportInitialize)(my)).BeginInit();
-            ws.SuspendLayout();
+            ((ISupportInitialize)(goodsGridView)).BeginInit();
+            panelBottom.SuspendLayout();
             panelButtons.SuspendLayout();
             groupBoxQuery.SuspendLayout();
             panelQuery.SuspendLayout();
             groupBoxDetail.SuspendLayout();
             panelDetail.SuspendLayout();
             panelHistory.SuspendLayout();
-            ((ISupportInitialize)(lw)).BeginInit();
+            ((ISupportInitialize)(gridViewTab)).BeginInit();
             panelPrint.SuspendLayout();
             SuspendLayout();
             //
-            //lp
+            //tabControl
             //
-            lp.Controls.Add(tabPageReturn);
-            lp.Controls.Add(tabPageHistory);
-            lp.Dock = DockStyle.Fill;
-            lp.Name = "lp";
-            lp.SelectedIndex = 0;
-            lp.TabIndex = 0;
-            lp.Selected += new TabControlEventHandler(DefTabCtrl_Selected);
+            tabControl.Controls.Add(tabPageReturn);
+            tabControl.Controls.Add(tabPageHistory);
+            tabControl.Dock = DockStyle.Fill;
+            tabControl.Name = "tabControl";
+            tabControl.SelectedIndex = 0;
+            tabControl.TabIndex = 0;
+            tabControl.Selected += new TabControlEventHandler(DefTabCtrl_Selected);
             //
             //tabPageReturn
             //
             tabPageReturn.Controls.Add(panelMain);
-            tabPageReturn.Controls.Add(ws);
+            tabPageReturn.Controls.Add(panelBottom);
             tabPageReturn.Controls.Add(panelButtons);
             tabPageReturn.Controls.Add(panelInfo);
             tabPageReturn.Controls.Add(panelTop);
@@ -336,11 +336,11 @@ namespace RenlaVel.SalesFrm
             //panelTop
             //
             panelTop.Controls.Add(labelTitle);
-            panelTop.Controls.Add(CKGw2TxsL1ScJqW0w3Q9n67gtis);
-            panelTop.Controls.Add(ls);
-            panelTop.Controls.Add(mb);
+            panelTop.Controls.Add(sspCheckBox);
+            panelTop.Controls.Add(labelFormNo);
+            panelTop.Controls.Add(formNoTextBox);
             panelTop.Controls.Add(labelDate);
-            panelTop.Controls.Add(ma);
+            panelTop.Controls.Add(datePicker);
             panelTop.Controls.Add(labelOperator);
             panelTop.Dock = DockStyle.Top;
             panelTop.Name = "panelTop";
@@ -350,33 +350,33 @@ namespace RenlaVel.SalesFrm
             labelTitle.Location = new System.Drawing.Point(8, 10);
             labelTitle.Name = "labelTitle";
             labelTitle.Text = "顾客退货";
-            CKGw2TxsL1ScJqW0w3Q9n67gtis.AutoSize = true;
-            CKGw2TxsL1ScJqW0w3Q9n67gtis.Location = new System.Drawing.Point(130, 13);
-            CKGw2TxsL1ScJqW0w3Q9n67gtis.Name = "CKGw2TxsL1ScJqW0w3Q9n67gtis";
-            CKGw2TxsL1ScJqW0w3Q9n67gtis.TabIndex = 1;
-            CKGw2TxsL1ScJqW0w3Q9n67gtis.Text = "按商品";
-            CKGw2TxsL1ScJqW0w3Q9n67gtis.CheckedChanged += new System.EventHandler(sspCheckBox_CheckedChanged);
-            ls.AutoSize = true;
-            ls.Location = new System.Drawing.Point(210, 15);
-            ls.Name = "ls";
-            ls.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AJUuVVVT91Ma/w==");
-            mb.Location = new System.Drawing.Point(335, 11);
-            mb.Name = "mb";
-            mb.Size = new System.Drawing.Size(190, 21);
-            mb.TabIndex = 2;
-            mb.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("94uTj2VRVVNuY/dT");
-            nb.SetToolTip(mb, a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k49lUQCVLlVVU/dTDlQM//R2pWMJY95WZo9zU+9T5Wfii2RrAJUuVVVT91P5W5RehHbhT29g"));
-            mb.GotFocus += new System.EventHandler(TextBox_GotFocus);
-            mb.LostFocus += new System.EventHandler(TextBox_LostFocus);
+            sspCheckBox.AutoSize = true;
+            sspCheckBox.Location = new System.Drawing.Point(130, 13);
+            sspCheckBox.Name = "sspCheckBox";
+            sspCheckBox.TabIndex = 1;
+            sspCheckBox.Text = "按商品";
+            sspCheckBox.CheckedChanged += new System.EventHandler(sspCheckBox_CheckedChanged);
+            labelFormNo.AutoSize = true;
+            labelFormNo.Location = new System.Drawing.Point(210, 15);
+            labelFormNo.Name = "labelFormNo";
+            labelFormNo.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AJUuVVVT91Ma/w==");
+            formNoTextBox.Location = new System.Drawing.Point(335, 11);
+            formNoTextBox.Name = "formNoTextBox";
+            formNoTextBox.Size = new System.Drawing.Size(190, 21);
+            formNoTextBox.TabIndex = 2;
+            formNoTextBox.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("94uTj2VRVVNuY/dT");
+            toolTip.SetToolTip(formNoTextBox, a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k49lUQCVLlVVU/dTDlQM//R2pWMJY95WZo9zU+9T5Wfii2RrAJUuVVVT91P5W5RehHbhT29g"));
+            formNoTextBox.GotFocus += new System.EventHandler(TextBox_GotFocus);
+            formNoTextBox.LostFocus += new System.EventHandler(TextBox_LostFocus);
             labelDate.AutoSize = true;
             labelDate.Location = new System.Drawing.Point(540, 15);
             labelDate.Name = "labelDate";
             labelDate.Text = "退货日期：";
-            ma.Format = DateTimePickerFormat.Short;
-            ma.Location = new System.Drawing.Point(610, 11);
-            ma.Name = "ma";
-            ma.Size = new System.Drawing.Size(110, 21);
-            ma.TabIndex = 3;
+            datePicker.Format = DateTimePickerFormat.Short;
+            datePicker.Location = new System.Drawing.Point(610, 11);
+            datePicker.Name = "datePicker";
+            datePicker.Size = new System.Drawing.Size(110, 21);
+            datePicker.TabIndex = 3;
             labelOperator.AutoSize = true;
             labelOperator.Location = new System.Drawing.Point(740, 15);
             labelOperator.Name = "labelOperator";
@@ -385,13 +385,13 @@ namespace RenlaVel.SalesFrm
             //panelInfo
             //
             panelInfo.Controls.Add(labelMember);
-            panelInfo.Controls.Add(ly);
+            panelInfo.Controls.Add(memberTextBox);
             panelInfo.Controls.Add(labelCard);
             panelInfo.Controls.Add(memberCardTextBox);
             panelInfo.Controls.Add(memberPhoneTextBox);
             panelInfo.Controls.Add(memberLevelTextBox);
             panelInfo.Controls.Add(labelGoods);
-            panelInfo.Controls.Add(mw);
+            panelInfo.Controls.Add(remarkTextBox);
             panelInfo.Dock = DockStyle.Top;
             panelInfo.Name = "panelInfo";
             panelInfo.Size = new System.Drawing.Size(872, 34);
@@ -399,10 +399,10 @@ namespace RenlaVel.SalesFrm
             labelMember.Location = new System.Drawing.Point(8, 10);
             labelMember.Name = "labelMember";
             labelMember.Text = "顾客：";
-            ly.Location = new System.Drawing.Point(60, 6);
-            ly.Name = "ly";
-            ly.Size = new System.Drawing.Size(110, 21);
-            ly.TabIndex = 4;
+            memberTextBox.Location = new System.Drawing.Point(60, 6);
+            memberTextBox.Name = "memberTextBox";
+            memberTextBox.Size = new System.Drawing.Size(110, 21);
+            memberTextBox.TabIndex = 4;
             labelCard.AutoSize = true;
             labelCard.Location = new System.Drawing.Point(180, 10);
             labelCard.Name = "labelCard";
@@ -425,17 +425,17 @@ namespace RenlaVel.SalesFrm
             labelGoods.Location = new System.Drawing.Point(530, 10);
             labelGoods.Name = "labelGoods";
             labelGoods.Text = "备注：";
-            mw.Location = new System.Drawing.Point(580, 6);
-            mw.Name = "mw";
-            mw.Size = new System.Drawing.Size(280, 21);
-            mw.TabIndex = 6;
+            remarkTextBox.Location = new System.Drawing.Point(580, 6);
+            remarkTextBox.Name = "remarkTextBox";
+            remarkTextBox.Size = new System.Drawing.Size(280, 21);
+            remarkTextBox.TabIndex = 6;
             //
             //panelMain
             //
             panelMain.Controls.Add(groupBoxGoods);
             panelMain.Dock = DockStyle.Fill;
             panelMain.Name = "panelMain";
-            groupBoxGoods.Controls.Add(my);
+            groupBoxGoods.Controls.Add(goodsGridView);
             groupBoxGoods.Controls.Add(labelGoodsCode);
             groupBoxGoods.Dock = DockStyle.Fill;
             groupBoxGoods.Name = "groupBoxGoods";
@@ -445,17 +445,17 @@ namespace RenlaVel.SalesFrm
             labelGoodsCode.Size = new System.Drawing.Size(860, 18);
             labelGoodsCode.Text = "在“退货记录”页双击一张单据可调出它的商品。";
             //
-            //my
+            //goodsGridView
             //
-            my.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            my.Columns.AddRange(new DataGridViewColumn[] {
+            goodsGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            goodsGridView.Columns.AddRange(new DataGridViewColumn[] {
             goodsColumn1, goodsColumn2, goodsColumn3, goodsColumn4, goodsColumn5,
             goodsColumn6, goodsColumn7, goodsColumn8, goodsColumn9, goodsColumn10,
             goodsColumn11, goodsColumn12, goodsColumn13, goodsColumn14, goodsColumn15});
-            my.Dock = DockStyle.Fill;
-            my.Name = "my";
-            my.RowTemplate.Height = 23;
-            my.TabIndex = 7;
+            goodsGridView.Dock = DockStyle.Fill;
+            goodsGridView.Name = "goodsGridView";
+            goodsGridView.RowTemplate.Height = 23;
+            goodsGridView.TabIndex = 7;
             goodsColumn1.HeaderText = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RAByAHUAZwBDAG8AZABlAA==");
             goodsColumn1.Name = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("RAByAHUAZwBDAG8AZABlAA==");
             goodsColumn2.HeaderText = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UwBpAG0AcABsAGUAQwBvAGQAZQA=");
@@ -487,42 +487,42 @@ namespace RenlaVel.SalesFrm
             goodsColumn15.HeaderText = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("dABvAHQAYQBsAA==");
             goodsColumn15.Name = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("dABvAHQAYQBsAA==");
             //
-            //ws
+            //panelBottom
             //
-            ws.Controls.Add(labelAmount);
-            ws.Controls.Add(mm);
-            ws.Controls.Add(labelPaid);
-            ws.Controls.Add(mq);
-            ws.Controls.Add(labelChange);
-            ws.Controls.Add(changeTextBox);
-            ws.Controls.Add(labelDiscount);
-            ws.Controls.Add(discountTextBox);
-            ws.Controls.Add(labelIntegral);
-            ws.Controls.Add(integralTextBox);
-            ws.Controls.Add(labelBalance);
-            ws.Controls.Add(balanceTextBox);
-            ws.Controls.Add(labelCash);
-            ws.Controls.Add(cashTextBox);
-            ws.Controls.Add(labelCaption);
-            ws.Controls.Add(mt);
-            ws.Dock = DockStyle.Bottom;
-            ws.Name = "ws";
-            ws.Size = new System.Drawing.Size(872, 64);
-            ws.Paint += new PaintEventHandler(ws_Paint);
+            panelBottom.Controls.Add(labelAmount);
+            panelBottom.Controls.Add(amountTextBox);
+            panelBottom.Controls.Add(labelPaid);
+            panelBottom.Controls.Add(paidTextBox);
+            panelBottom.Controls.Add(labelChange);
+            panelBottom.Controls.Add(changeTextBox);
+            panelBottom.Controls.Add(labelDiscount);
+            panelBottom.Controls.Add(discountTextBox);
+            panelBottom.Controls.Add(labelIntegral);
+            panelBottom.Controls.Add(integralTextBox);
+            panelBottom.Controls.Add(labelBalance);
+            panelBottom.Controls.Add(balanceTextBox);
+            panelBottom.Controls.Add(labelCash);
+            panelBottom.Controls.Add(cashTextBox);
+            panelBottom.Controls.Add(labelCaption);
+            panelBottom.Controls.Add(totalTextBox);
+            panelBottom.Dock = DockStyle.Bottom;
+            panelBottom.Name = "panelBottom";
+            panelBottom.Size = new System.Drawing.Size(872, 64);
+            panelBottom.Paint += new PaintEventHandler(panelBottom_Paint);
             labelAmount.AutoSize = true;
             labelAmount.Location = new System.Drawing.Point(8, 10);
             labelAmount.Name = "labelAmount";
             labelAmount.Text = "原单金额：";
-            mm.Location = new System.Drawing.Point(78, 6);
-            mm.Name = "mm";
-            mm.TabIndex = 8;
+            amountTextBox.Location = new System.Drawing.Point(78, 6);
+            amountTextBox.Name = "amountTextBox";
+            amountTextBox.TabIndex = 8;
             labelPaid.AutoSize = true;
             labelPaid.Location = new System.Drawing.Point(190, 10);
             labelPaid.Name = "labelPaid";
             labelPaid.Text = "实退金额：";
-            mq.Location = new System.Drawing.Point(260, 6);
-            mq.Name = "mq";
-            mq.TabIndex = 9;
+            paidTextBox.Location = new System.Drawing.Point(260, 6);
+            paidTextBox.Name = "paidTextBox";
+            paidTextBox.TabIndex = 9;
             labelChange.AutoSize = true;
             labelChange.Location = new System.Drawing.Point(372, 10);
             labelChange.Name = "labelChange";
@@ -564,18 +564,18 @@ namespace RenlaVel.SalesFrm
             labelCaption.Location = new System.Drawing.Point(700, 10);
             labelCaption.Name = "labelCaption";
             labelCaption.Text = "合计：";
-            mt.Font = new System.Drawing.Font("SimSun", 12F, System.Drawing.FontStyle.Bold);
-            mt.ForeColor = System.Drawing.Color.Red;
-            mt.Location = new System.Drawing.Point(760, 6);
-            mt.Name = "mt";
-            mt.ReadOnly = true;
-            mt.Size = new System.Drawing.Size(100, 26);
-            mt.TabStop = false;
+            totalTextBox.Font = new System.Drawing.Font("SimSun", 12F, System.Drawing.FontStyle.Bold);
+            totalTextBox.ForeColor = System.Drawing.Color.Red;
+            totalTextBox.Location = new System.Drawing.Point(760, 6);
+            totalTextBox.Name = "totalTextBox";
+            totalTextBox.ReadOnly = true;
+            totalTextBox.Size = new System.Drawing.Size(100, 26);
+            totalTextBox.TabStop = false;
             //
             //panelButtons
             //
             panelButtons.Controls.Add(btnNew);
-            panelButtons.Controls.Add(lu);
+            panelButtons.Controls.Add(buttonSave);
             panelButtons.Controls.Add(btnKeyShow);
             panelButtons.Controls.Add(btnCancel);
             panelButtons.Controls.Add(btnExit);
@@ -589,11 +589,11 @@ namespace RenlaVel.SalesFrm
             btnNew.TabIndex = 15;
             btnNew.Text = "新单";
             btnNew.Click += new System.EventHandler(btnNew_Click);
-            lu.Location = new System.Drawing.Point(89, 6);
-            lu.Name = "lu";
-            lu.Size = new System.Drawing.Size(75, 23);
-            lu.TabIndex = 16;
-            lu.Text = "保存";
+            buttonSave.Location = new System.Drawing.Point(89, 6);
+            buttonSave.Name = "buttonSave";
+            buttonSave.Size = new System.Drawing.Size(75, 23);
+            buttonSave.TabIndex = 16;
+            buttonSave.Text = "保存";
             btnKeyShow.Location = new System.Drawing.Point(170, 6);
             btnKeyShow.Name = "btnKeyShow";
             btnKeyShow.Size = new System.Drawing.Size(75, 23);
@@ -625,47 +625,47 @@ namespace RenlaVel.SalesFrm
             groupBoxQuery.Size = new System.Drawing.Size(872, 52);
             groupBoxQuery.Text = "查询";
             panelQuery.Controls.Add(labelStartDate);
-            panelQuery.Controls.Add(nu);
+            panelQuery.Controls.Add(startDatePicker);
             panelQuery.Controls.Add(labelEndDate);
-            panelQuery.Controls.Add(nt);
+            panelQuery.Controls.Add(endDatePicker);
             panelQuery.Controls.Add(labelTo);
-            panelQuery.Controls.Add(oi);
-            panelQuery.Controls.Add(nn);
+            panelQuery.Controls.Add(queryTextBox);
+            panelQuery.Controls.Add(buttonQuery);
             panelQuery.Dock = DockStyle.Fill;
             panelQuery.Name = "panelQuery";
             labelStartDate.AutoSize = true;
             labelStartDate.Location = new System.Drawing.Point(6, 8);
             labelStartDate.Name = "labelStartDate";
             labelStartDate.Text = "开始日期：";
-            nu.Format = DateTimePickerFormat.Short;
-            nu.Location = new System.Drawing.Point(76, 4);
-            nu.Name = "nu";
-            nu.Size = new System.Drawing.Size(110, 21);
-            nu.TabIndex = 0;
+            startDatePicker.Format = DateTimePickerFormat.Short;
+            startDatePicker.Location = new System.Drawing.Point(76, 4);
+            startDatePicker.Name = "startDatePicker";
+            startDatePicker.Size = new System.Drawing.Size(110, 21);
+            startDatePicker.TabIndex = 0;
             labelEndDate.AutoSize = true;
             labelEndDate.Location = new System.Drawing.Point(200, 8);
             labelEndDate.Name = "labelEndDate";
             labelEndDate.Text = "结束日期：";
-            nt.Format = DateTimePickerFormat.Short;
-            nt.Location = new System.Drawing.Point(270, 4);
-            nt.Name = "nt";
-            nt.Size = new System.Drawing.Size(110, 21);
-            nt.TabIndex = 1;
+            endDatePicker.Format = DateTimePickerFormat.Short;
+            endDatePicker.Location = new System.Drawing.Point(270, 4);
+            endDatePicker.Name = "endDatePicker";
+            endDatePicker.Size = new System.Drawing.Size(110, 21);
+            endDatePicker.TabIndex = 1;
             labelTo.AutoSize = true;
             labelTo.Location = new System.Drawing.Point(396, 8);
             labelTo.Name = "labelTo";
             labelTo.Text = "单号：";
-            oi.Location = new System.Drawing.Point(442, 4);
-            oi.Name = "oi";
-            oi.Size = new System.Drawing.Size(140, 21);
-            oi.TabIndex = 2;
-            oi.KeyPress += new KeyPressEventHandler(oiTextBox_KeyPress);
-            nn.Location = new System.Drawing.Point(596, 3);
-            nn.Name = "nn";
-            nn.Size = new System.Drawing.Size(75, 23);
-            nn.TabIndex = 3;
-            nn.Text = "查询";
-            nn.Click += new System.EventHandler(btnQuery_Click);
+            queryTextBox.Location = new System.Drawing.Point(442, 4);
+            queryTextBox.Name = "queryTextBox";
+            queryTextBox.Size = new System.Drawing.Size(140, 21);
+            queryTextBox.TabIndex = 2;
+            queryTextBox.KeyPress += new KeyPressEventHandler(queryTextBox_KeyPress);
+            buttonQuery.Location = new System.Drawing.Point(596, 3);
+            buttonQuery.Name = "buttonQuery";
+            buttonQuery.Size = new System.Drawing.Size(75, 23);
+            buttonQuery.TabIndex = 3;
+            buttonQuery.Text = "查询";
+            buttonQuery.Click += new System.EventHandler(btnQuery_Click);
             //
             //groupBoxDetail
             //
@@ -701,26 +701,26 @@ namespace RenlaVel.SalesFrm
             //
             //panelHistory
             //
-            panelHistory.Controls.Add(lw);
+            panelHistory.Controls.Add(gridViewTab);
             panelHistory.Dock = DockStyle.Fill;
             panelHistory.Name = "panelHistory";
             //
-            //lw
+            //gridViewTab
             //
-            lw.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            lw.Columns.AddRange(new DataGridViewColumn[] {
+            gridViewTab.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            gridViewTab.Columns.AddRange(new DataGridViewColumn[] {
             summaryColumn1, summaryColumn2, summaryColumn3, summaryColumn4, summaryColumn5,
             summaryColumn6, summaryColumn7, summaryColumn8, summaryColumn9});
-            lw.Dock = DockStyle.Fill;
-            lw.Name = "lw";
-            lw.ReadOnly = true;
-            lw.RowTemplate.Height = 23;
-            lw.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            lw.TabIndex = 0;
-            lw.CellClick += new DataGridViewCellEventHandler(view_CellClick);
-            lw.CellDoubleClick += new DataGridViewCellEventHandler(view_CellDoubleClick);
-            lw.CellEnter += new DataGridViewCellEventHandler(dgvItem_CellEnter);
-            lw.KeyPress += new KeyPressEventHandler(view_KeyPress);
+            gridViewTab.Dock = DockStyle.Fill;
+            gridViewTab.Name = "gridViewTab";
+            gridViewTab.ReadOnly = true;
+            gridViewTab.RowTemplate.Height = 23;
+            gridViewTab.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            gridViewTab.TabIndex = 0;
+            gridViewTab.CellClick += new DataGridViewCellEventHandler(view_CellClick);
+            gridViewTab.CellDoubleClick += new DataGridViewCellEventHandler(view_CellDoubleClick);
+            gridViewTab.CellEnter += new DataGridViewCellEventHandler(dgvItem_CellEnter);
+            gridViewTab.KeyPress += new KeyPressEventHandler(view_KeyPress);
             summaryColumn1.HeaderText = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UwBhAGwAZQBzAEMAbwBkAGUA");
             summaryColumn1.Name = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UwBhAGwAZQBzAEMAbwBkAGUA");
             summaryColumn2.HeaderText = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UwBhAGwAZQBzAE0AYQBuAA==");
@@ -786,20 +786,20 @@ namespace RenlaVel.SalesFrm
             btnClose.MouseEnter += new System.EventHandler(NoBorder_MouseEnter);
             btnClose.MouseLeave += new System.EventHandler(NoBorder_MouseLeave);
             //
-            //B6sOJ801f4C
+            //printDocument
             //
-            B6sOJ801f4C.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
+            printDocument.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
             //
             //SalesOffGoodsFrm
             //
             ClientSize = new System.Drawing.Size(880, 600);
-            Controls.Add(lp);
+            Controls.Add(tabControl);
             KeyPreview = true;
             Name = "SalesOffGoodsFrm";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "顾客退货";
             KeyDown += new KeyEventHandler(SalesFrm_KeyDown);
-            lp.ResumeLayout(false);
+            tabControl.ResumeLayout(false);
             tabPageReturn.ResumeLayout(false);
             tabPageHistory.ResumeLayout(false);
             panelTop.ResumeLayout(false);
@@ -808,9 +808,9 @@ namespace RenlaVel.SalesFrm
             panelInfo.PerformLayout();
             panelMain.ResumeLayout(false);
             groupBoxGoods.ResumeLayout(false);
-            ((ISupportInitialize)(my)).EndInit();
-            ws.ResumeLayout(false);
-            ws.PerformLayout();
+            ((ISupportInitialize)(goodsGridView)).EndInit();
+            panelBottom.ResumeLayout(false);
+            panelBottom.PerformLayout();
             panelButtons.ResumeLayout(false);
             panelButtons.PerformLayout();
             groupBoxQuery.ResumeLayout(false);
@@ -820,7 +820,7 @@ namespace RenlaVel.SalesFrm
             panelDetail.ResumeLayout(false);
             panelDetail.PerformLayout();
             panelHistory.ResumeLayout(false);
-            ((ISupportInitialize)(lw)).EndInit();
+            ((ISupportInitialize)(gridViewTab)).EndInit();
             panelPrint.ResumeLayout(false);
             ResumeLayout(false);
         }

@@ -89,16 +89,16 @@ namespace RenlaVel.SalesFrm
             if (publicSearchFrm.SearchString == "") return;
             try
             {
-                if (ol.GetList(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IABGAG8AcgBtAFQAeQBwAGUASQBEAD0ANgAgAGEAbgBkACAA") + publicSearchFrm.SearchString).Tables[0].Rows.Count > 0)
+                if (formBll.GetList(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IABGAG8AcgBtAFQAeQBwAGUASQBEAD0ANgAgAGEAbgBkACAA") + publicSearchFrm.SearchString).Tables[0].Rows.Count > 0)
                 {
-                    lw.AutoGenerateColumns = false;
-                    lw.DataSource = ol.GetList(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IABGAG8AcgBtAFQAeQBwAGUASQBEAD0ANgAgAGEAbgBkACAA") + publicSearchFrm.SearchString).Tables[0];
-                    lw.Focus();
+                    gridViewTab.AutoGenerateColumns = false;
+                    gridViewTab.DataSource = formBll.GetList(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("IABGAG8AcgBtAFQAeQBwAGUASQBEAD0ANgAgAGEAbgBkACAA") + publicSearchFrm.SearchString).Tables[0];
+                    gridViewTab.Focus();
                 }
                 else
                 {
                     MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("oWwJZ2RrYWf2TvlblF6EdnBlbmMB/w=="), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    lw.DataSource = null;
+                    gridViewTab.DataSource = null;
                 }
             }
             catch (Exception ex)
@@ -116,8 +116,8 @@ namespace RenlaVel.SalesFrm
         /// <param name="e"></param>         
         private void prewToolStripStatusLabel_Click(object sender, EventArgs e)
         {          
-            B6sOJ801f4C.DocumentName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AJUuVQCQJ41VUw==");
-            C0Wq.Preview(lw, B6sOJ801f4C, ref C0Wq);
+            printDocument.DocumentName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AJUuVQCQJ41VUw==");
+            gridPrinter.Preview(gridViewTab, printDocument, ref gridPrinter);
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace RenlaVel.SalesFrm
         /// <param name="e"></param>      
         private void printToolStripStatusLabel_Click(object sender, EventArgs e)
         {
-            B6sOJ801f4C.DocumentName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AJUuVQCQJ41VUw==");
-            C0Wq.Print(lw, B6sOJ801f4C, ref C0Wq);
+            printDocument.DocumentName = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AJUuVQCQJ41VUw==");
+            gridPrinter.Print(gridViewTab, printDocument, ref gridPrinter);
         }
 
         /// <summary>
@@ -150,13 +150,13 @@ namespace RenlaVel.SalesFrm
         {
             if (e.RowIndex == 0)
             {
-                if (null != lw.Rows[0].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UwBhAGwAZQBzAEMAbwBkAGUA")].Value)
-                    CY2S = 0;
+                if (null != gridViewTab.Rows[0].Cells[a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("UwBhAGwAZQBzAEMAbwBkAGUA")].Value)
+                    selectedRowIndex = 0;
                 else
-                    CY2S = -1;
+                    selectedRowIndex = -1;
             }
             else
-                CY2S = e.RowIndex - 1;
+                selectedRowIndex = e.RowIndex - 1;
         }
 
         /// <summary>
@@ -166,8 +166,8 @@ namespace RenlaVel.SalesFrm
         /// <param name="e"></param>     
         private void DefTabCtrl_Selected(object sender, EventArgs e)
         {
-            if (lp.SelectedIndex == 1)
-                lw.Focus();
+            if (tabControl.SelectedIndex == 1)
+                gridViewTab.Focus();
         }
 
         private void zkTextBox_KeyPress(object sender, KeyPressEventArgs e)
@@ -203,52 +203,52 @@ namespace RenlaVel.SalesFrm
             }
             if (e.KeyChar == 13)
             {
-                lu.Focus();
+                buttonSave.Focus();
             }
         }
 
 
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            bool more = ((DataGridViewPrinter)C0Wq).DrawDataGridView(e.Graphics);
+            bool more = gridPrinter.DrawDataGridView(e.Graphics);
             if (more == true)
                 e.HasMorePages = true;
         }
 
-        private void oiTextBox_KeyPress(object sender, KeyPressEventArgs e)
+        private void queryTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 13)            //是否回车键，若是则跳到确定按钮
             {
-                nn.Focus();
+                buttonQuery.Focus();
             }
         }
         private void sspCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            if (CKGw2TxsL1ScJqW0w3Q9n67gtis.Checked)
+            if (sspCheckBox.Checked)
             {
-                ls.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("p07BVA1U8Hka/w==");
-                mb.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("94uTj2VRp07BVCwAL2UBY2tiz2OqZw==");
-                nb.SetToolTip(mb.Controls.Owner, a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k49lUadOwVQNVPB5FmKnTsFU/GLzl4B7AXgWYmFnYl8BeAz/9HalYwlj3lZmj3NT71PlZ+KLZGsAlS5VVVP3U/lblF6EduFPb2A="));
+                labelFormNo.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("p07BVA1U8Hka/w==");
+                formNoTextBox.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("94uTj2VRp07BVCwAL2UBY2tiz2OqZw==");
+                toolTip.SetToolTip(formNoTextBox.Controls.Owner, a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k49lUadOwVQNVPB5FmKnTsFU/GLzl4B7AXgWYmFnYl8BeAz/9HalYwlj3lZmj3NT71PlZ+KLZGsAlS5VVVP3U/lblF6EduFPb2A="));
             }
             else
             {
-                ls.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AJUuVVVT91Ma/w==");
-                mb.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("94uTj2VRVVNuY/dT");
-                nb.SetToolTip(mb.Controls.Owner, a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k49lUQCVLlVVU/dTDlQM//R2pWMJY95WZo9zU+9T5Wfii2RrAJUuVVVT91P5W5RehHbhT29g"));
+                labelFormNo.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("AJUuVVVT91Ma/w==");
+                formNoTextBox.Text = a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("94uTj2VRVVNuY/dT");
+                toolTip.SetToolTip(formNoTextBox.Controls.Owner, a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("k49lUQCVLlVVU/dTDlQM//R2pWMJY95WZo9zU+9T5Wfii2RrAJUuVVVT91P5W5RehHbhT29g"));
             }
             // Switching back runs this handler again; that run only restores the label and placeholder.
-            if (oi.Text != null && !oi.Text.Equals("") && !switchReverting)
+            if (queryTextBox.Text != null && !queryTextBox.Text.Equals("") && !switchReverting)
             {
                 MessageBox.Show(a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("94tIUfttoFKwcwlnVVNuYwz/NnEOVOd+7X4AX1VTAf8="), a.ACFwP5aZO2PhVhcm5c4pJ132ePtB.AGZLVF("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 switchReverting = true;
 
-                if (CKGw2TxsL1ScJqW0w3Q9n67gtis.Checked)
+                if (sspCheckBox.Checked)
                 {
-                    CKGw2TxsL1ScJqW0w3Q9n67gtis.Checked = false;
+                    sspCheckBox.Checked = false;
                 }
                 else
                 {
-                    CKGw2TxsL1ScJqW0w3Q9n67gtis.Checked = true;
+                    sspCheckBox.Checked = true;
 
                 }
                 switchReverting = false;

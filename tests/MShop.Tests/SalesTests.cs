@@ -66,24 +66,24 @@ namespace MShop.Tests
         public void ReturnQueryWithStartAfterEndShowsTheDateMessageAndQueriesNothing()
         {
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
-            Ui.Field<TabControl>(form, "lp").SelectedIndex = 1;
-            Ui.Field<DateTimePicker>(form, "nu").Value = DateTime.Today;
-            Ui.Field<DateTimePicker>(form, "nt").Value = DateTime.Today.AddDays(-1);
+            Ui.Field<TabControl>(form, "tabControl").SelectedIndex = 1;
+            Ui.Field<DateTimePicker>(form, "startDatePicker").Value = DateTime.Today;
+            Ui.Field<DateTimePicker>(form, "endDatePicker").Value = DateTime.Today.AddDays(-1);
 
-            var texts = Ui.AnswerMessageBoxes(() => Ui.Field<Button>(form, "nn").PerformClick());
+            var texts = Ui.AnswerMessageBoxes(() => Ui.Field<Button>(form, "buttonQuery").PerformClick());
 
             Assert.Equal(new[] { H("d43LWfZl9JWUXuWLD1yOTtN+X2f2ZfSVAf8=") }, texts);
-            Assert.Null(Ui.Field<string>(form, "ot"));
+            Assert.Null(Ui.Field<string>(form, "strWhere"));
         }
 
         [Fact]
         public void SlipSwitchChangesLabelPlaceholderAndTooltipAndIsRefusedWhileTheSlipBoxHoldsText()
         {
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
-            CheckBox byGoods = Ui.Field<CheckBox>(form, "CKGw2TxsL1ScJqW0w3Q9n67gtis");
-            TextBox slip = Ui.Field<TextBox>(form, "mb");
-            Label caption = Ui.Field<Label>(form, "ls");
-            ToolTip tip = Ui.Field<ToolTip>(form, "nb");
+            CheckBox byGoods = Ui.Field<CheckBox>(form, "sspCheckBox");
+            TextBox slip = Ui.Field<TextBox>(form, "formNoTextBox");
+            Label caption = Ui.Field<Label>(form, "labelFormNo");
+            ToolTip tip = Ui.Field<ToolTip>(form, "toolTip");
 
             byGoods.Checked = true;
             Assert.Equal(H("p07BVA1U8Hka/w=="), caption.Text);
@@ -94,7 +94,7 @@ namespace MShop.Tests
             Assert.Equal(H("94uTj2VRVVNuY/dT"), slip.Text);
             Assert.Equal(H("k49lUQCVLlVVU/dTDlQM//R2pWMJY95WZo9zU+9T5Wfii2RrAJUuVVVT91P5W5RehHbhT29g"), tip.GetToolTip(slip));
 
-            Ui.Field<TextBox>(form, "oi").Text = "T0001";
+            Ui.Field<TextBox>(form, "queryTextBox").Text = "T0001";
             var texts = Ui.AnswerMessageBoxes(() => byGoods.Checked = true);
 
             Assert.Equal(new[] { H("94tIUfttoFKwcwlnVVNuYwz/NnEOVOd+7X4AX1VTAf8=") }, texts);
@@ -107,7 +107,7 @@ namespace MShop.Tests
         public void SlipBoxPlaceholderClearsOnFocusAndComesBackWhenLeftEmpty()
         {
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
-            TextBox slip = Ui.Field<TextBox>(form, "mb");
+            TextBox slip = Ui.Field<TextBox>(form, "formNoTextBox");
 
             Raise(slip, "OnGotFocus", EventArgs.Empty);
             Assert.Equal("", slip.Text);
@@ -119,7 +119,7 @@ namespace MShop.Tests
             Raise(slip, "OnLostFocus", EventArgs.Empty);
             Assert.Equal("T0001", slip.Text);
 
-            Ui.Field<CheckBox>(form, "CKGw2TxsL1ScJqW0w3Q9n67gtis").Checked = true;
+            Ui.Field<CheckBox>(form, "sspCheckBox").Checked = true;
             slip.Text = "";
             Raise(slip, "OnLostFocus", EventArgs.Empty);
             Assert.Equal(H("94uTj2VRp07BVCwAL2UBY2tiz2OqZw=="), slip.Text);
@@ -129,22 +129,22 @@ namespace MShop.Tests
         public void NewResetsTheSlipFromTheButtonAndFromAltA()
         {
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
-            DataGridView lines = Ui.Field<DataGridView>(form, "my");
+            DataGridView lines = Ui.Field<DataGridView>(form, "goodsGridView");
             Action fill = () =>
             {
                 Ui.Call(form, "InitDetailGrid");
                 lines.Rows.Add();
-                Ui.Field<TextBox>(form, "mb").Text = "T0001";
-                Ui.Field<TextBox>(form, "mt").Text = "9";
-                Ui.Field<RedTextBox>(form, "mq").Enabled = false;
-                Ui.Field<RedTextBox>(form, "mq").textBox1.Text = "9";
+                Ui.Field<TextBox>(form, "formNoTextBox").Text = "T0001";
+                Ui.Field<TextBox>(form, "totalTextBox").Text = "9";
+                Ui.Field<RedTextBox>(form, "paidTextBox").Enabled = false;
+                Ui.Field<RedTextBox>(form, "paidTextBox").textBox1.Text = "9";
             };
             Action check = () =>
             {
-                Assert.Equal("", Ui.Field<TextBox>(form, "mb").Text);
-                Assert.Equal("", Ui.Field<TextBox>(form, "mt").Text);
-                Assert.True(Ui.Field<RedTextBox>(form, "mq").Enabled);
-                Assert.Equal("", Ui.Field<RedTextBox>(form, "mq").textBox1.Text);
+                Assert.Equal("", Ui.Field<TextBox>(form, "formNoTextBox").Text);
+                Assert.Equal("", Ui.Field<TextBox>(form, "totalTextBox").Text);
+                Assert.True(Ui.Field<RedTextBox>(form, "paidTextBox").Enabled);
+                Assert.Equal("", Ui.Field<RedTextBox>(form, "paidTextBox").textBox1.Text);
                 Assert.Equal(1, lines.Rows.Count);
                 Assert.False(lines.Columns[8].ReadOnly);
                 Assert.True(lines.Columns[9].Visible);
@@ -208,17 +208,17 @@ namespace MShop.Tests
         public void PrintPreviewShowsTheListGrid()
         {
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
-            Ui.Field<TabControl>(form, "lp").SelectedIndex = 1;
-            GridViewTab list = Ui.Field<GridViewTab>(form, "lw");
+            Ui.Field<TabControl>(form, "tabControl").SelectedIndex = 1;
+            GridViewTab list = Ui.Field<GridViewTab>(form, "gridViewTab");
             list.Rows.Add();
             list.Rows[0].Cells[0].Value = "T0001";
-            PrintDocument document = Ui.Field<PrintDocument>(form, "B6sOJ801f4C");
+            PrintDocument document = Ui.Field<PrintDocument>(form, "printDocument");
 
             PrintPreviewDialog preview = null;
             Ui.AnswerMessageBoxes(() => preview = Ui.WithDialogs<PrintPreviewDialog>(() => Ui.Field<Button>(form, "buttonPreview").PerformClick(), p => p.DialogResult = DialogResult.Cancel).Single());
 
             Assert.Same(document, preview.Document);
-            object printer = Ui.Field<MyDataGridViewPrinter>(form, "C0Wq");
+            object printer = Ui.Field<MyDataGridViewPrinter>(form, "gridPrinter");
             Assert.Same(list, typeof(DataGridViewPrinter).GetField("grid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(printer));
         }
 
@@ -226,19 +226,19 @@ namespace MShop.Tests
         public void DoubleClickOnTheListsBlankLastRowOpensNothing()
         {
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
-            GridViewTab list = Ui.Field<GridViewTab>(form, "lw");
+            GridViewTab list = Ui.Field<GridViewTab>(form, "gridViewTab");
             list.Rows.Add();
             list.Rows[0].Cells[0].Value = "T0001";
             Ui.Call(form, "view_CellDoubleClick", list, new DataGridViewCellEventArgs(0, list.NewRowIndex));
-            Assert.Equal(H("94uTj2VRVVNuY/dT"), Ui.Field<TextBox>(form, "mb").Text);
+            Assert.Equal(H("94uTj2VRVVNuY/dT"), Ui.Field<TextBox>(form, "formNoTextBox").Text);
         }
 
         [Fact]
         public void PrintPutsTheListGridsHeaderTextsOnThePrintedPage()
         {
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
-            Ui.Field<TabControl>(form, "lp").SelectedIndex = 1;
-            GridViewTab list = Ui.Field<GridViewTab>(form, "lw");
+            Ui.Field<TabControl>(form, "tabControl").SelectedIndex = 1;
+            GridViewTab list = Ui.Field<GridViewTab>(form, "gridViewTab");
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             Directory.CreateDirectory(folder);
             string[] before = Directory.GetFiles(folder, "*.pdf");
@@ -269,8 +269,8 @@ namespace MShop.Tests
         public void TotalFollowsTheLinesWhenThePanelRepaints()
         {
             SalesOffGoodsFrm form = Open<SalesOffGoodsFrm>("mnuSalesOffGoods");
-            DataGridView lines = Ui.Field<DataGridView>(form, "my");
-            Panel panel = Ui.Field<Panel>(form, "ws");
+            DataGridView lines = Ui.Field<DataGridView>(form, "goodsGridView");
+            Panel panel = Ui.Field<Panel>(form, "panelBottom");
             string total = H("dABvAHQAYQBsAA==");
             lines.Rows.Add();
             lines.Rows.Add();
@@ -279,8 +279,8 @@ namespace MShop.Tests
 
             panel.Refresh();
             Application.DoEvents();
-            Assert.Equal("20", Ui.Field<TextBox>(form, "mt").Text);
-            Assert.Equal("20", Ui.Field<RedTextBox>(form, "mq").textBox1.Text);
+            Assert.Equal("20", Ui.Field<TextBox>(form, "totalTextBox").Text);
+            Assert.Equal("20", Ui.Field<RedTextBox>(form, "paidTextBox").textBox1.Text);
 
             lines.Rows[1].Cells[total].Value = null;
             var texts = Ui.AnswerMessageBoxes(() =>
@@ -291,7 +291,7 @@ namespace MShop.Tests
                 Application.DoEvents();
             });
             Assert.Equal(new[] { H("oYuXewCVLlX6UZNeO2DRkZ2YMVkljQH/") }, texts);
-            Assert.Equal("12.5", Ui.Field<TextBox>(form, "mt").Text);
+            Assert.Equal("12.5", Ui.Field<TextBox>(form, "totalTextBox").Text);
         }
 
         [Fact]
