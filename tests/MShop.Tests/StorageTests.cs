@@ -53,10 +53,10 @@ namespace MShop.Tests
 
                 StorageInFrm receipt = Open<StorageInFrm>(main, "mnuStorageIn", out errors);
                 Assert.True(receipt.Visible);
-                Assert.Equal(24, Ui.Field<GridViewTab>(receipt, "awv").Columns.Count);
-                Assert.True(Ui.Field<TextBox>(receipt, "BQScKjnJQ购员").Visible);
+                Assert.Equal(24, Ui.Field<GridViewTab>(receipt, "dgvDrugs").Columns.Count);
+                Assert.True(Ui.Field<TextBox>(receipt, "txtDrugSearch").Visible);
                 // Its Load readies a new receipt, then ends at the list's dates (same hidden format).
-                Assert.False(Ui.Field<Button>(receipt, "BuXD3hHdx71KDxWb").Enabled);
+                Assert.False(Ui.Field<Button>(receipt, "btnPrint").Enabled);
                 Assert.IsType<FormatException>(Assert.Single(errors));
 
                 StorageDispatchFrm dispatch = Open<StorageDispatchFrm>(main, "mnuStorageDispatch", out errors);
@@ -166,8 +166,8 @@ namespace MShop.Tests
             Ui.ErrorsOf(receipt.Show);
             try
             {
-                TextBox search = Ui.Field<TextBox>(receipt, "BQScKjnJQ购员");
-                TextValueTextBox supplier = Ui.Field<TextValueTextBox>(receipt, "avj");
+                TextBox search = Ui.Field<TextBox>(receipt, "txtDrugSearch");
+                TextValueTextBox supplier = Ui.Field<TextValueTextBox>(receipt, "txtSupplier");
                 KeyPressEventArgs enter = new KeyPressEventArgs('\r');
 
                 // No supplier yet: a message (its text is lost) and the supplier box gets the focus.
@@ -175,25 +175,25 @@ namespace MShop.Tests
                 Assert.Same(supplier, receipt.ActiveControl);
 
                 supplier.Text = "康美医药";
-                Ui.Field<TextBox>(receipt, "avx").Text = "left over";
+                Ui.Field<TextBox>(receipt, "txtOther").Text = "left over";
                 search.Text = "amxl";
                 Assert.Empty(Ui.AnswerMessageBoxes(() => Ui.Call(receipt, "DrugSearch_KeyPress", search, enter)));
-                Assert.Same(Ui.Field<TextBox>(receipt, "avv"), receipt.ActiveControl);
-                Assert.Equal("", Ui.Field<TextBox>(receipt, "avx").Text);
-                string drug = Ui.Field<TextBox>(receipt, "avq").Text;
+                Assert.Same(Ui.Field<TextBox>(receipt, "txtQuantity"), receipt.ActiveControl);
+                Assert.Equal("", Ui.Field<TextBox>(receipt, "txtOther").Text);
+                string drug = Ui.Field<TextBox>(receipt, "txtDrug").Text;
                 Assert.StartsWith("D001", drug);
                 Assert.Contains("阿莫西林胶囊", drug);
                 Assert.EndsWith("华北制药", drug);
-                Assert.Equal("12.5", Ui.Field<TextBox>(receipt, "Bxjm").Text);
-                Assert.True(Ui.Field<CheckBox>(receipt, "auy").Checked);
+                Assert.Equal("12.5", Ui.Field<TextBox>(receipt, "txtUnitPrice").Text);
+                Assert.True(Ui.Field<CheckBox>(receipt, "chkSpecial").Checked);
 
                 // An unknown drug: the boxes are cleared and the search text is selected to type again.
                 search.Text = "XX";
                 Ui.Call(receipt, "DrugSearch_KeyPress", search, enter);
                 Assert.Same(search, receipt.ActiveControl);
                 Assert.Equal(2, search.SelectionLength);
-                Assert.Equal("", Ui.Field<TextBox>(receipt, "avq").Text);
-                Assert.False(Ui.Field<CheckBox>(receipt, "auy").Checked);
+                Assert.Equal("", Ui.Field<TextBox>(receipt, "txtDrug").Text);
+                Assert.False(Ui.Field<CheckBox>(receipt, "chkSpecial").Checked);
             }
             finally
             {
@@ -208,19 +208,19 @@ namespace MShop.Tests
             Ui.ErrorsOf(receipt.Show);
             try
             {
-                string[] locked = { "aup", "BQScKjnJQ购员", "avt", "avv", "ByChZ", "ava", "avj", "BljjS", "BmDiug", "Bxjm", "BwYB2F6CdR9", "awn", "CGaDaWKo8cM67", "avn", "CFQjJ4X89wdBwCb", "CEydXwAywtxGFnmgoB9FuBevvT" };
+                string[] locked = { "btnAdd", "txtDrugSearch", "btnDelete", "txtQuantity", "txtStockPrice", "btnSave", "txtSupplier", "btnSupplier", "btnClear", "txtUnitPrice", "txtSecondPrice", "txtFirstPrice", "txtInputValue", "lblTotal", "txtPaid", "txtTotal" };
                 foreach (string name in locked)
                     Ui.Field<Control>(receipt, name).Enabled = false;
-                Ui.Field<Button>(receipt, "BuXD3hHdx71KDxWb").Enabled = true;
-                Ui.Field<Label>(receipt, "Bq3ofHx6").Visible = true;
-                foreach (DataGridViewColumn column in Ui.Field<GridViewTab>(receipt, "awv").Columns)
+                Ui.Field<Button>(receipt, "btnPrint").Enabled = true;
+                Ui.Field<Label>(receipt, "lblStored").Visible = true;
+                foreach (DataGridViewColumn column in Ui.Field<GridViewTab>(receipt, "dgvDrugs").Columns)
                     column.ReadOnly = true;
 
                 Assert.Throws<FormatException>(() => Ui.Call(receipt, "StorageInFrm_Load", receipt, EventArgs.Empty));
                 Assert.All(locked, name => Assert.True(Ui.Field<Control>(receipt, name).Enabled, name));
-                Assert.False(Ui.Field<Button>(receipt, "BuXD3hHdx71KDxWb").Enabled);
-                Assert.False(Ui.Field<Label>(receipt, "Bq3ofHx6").Visible);
-                Assert.Equal(3, Ui.Field<GridViewTab>(receipt, "awv").Columns.Cast<DataGridViewColumn>().Count(c => !c.ReadOnly));
+                Assert.False(Ui.Field<Button>(receipt, "btnPrint").Enabled);
+                Assert.False(Ui.Field<Label>(receipt, "lblStored").Visible);
+                Assert.Equal(3, Ui.Field<GridViewTab>(receipt, "dgvDrugs").Columns.Cast<DataGridViewColumn>().Count(c => !c.ReadOnly));
             }
             finally
             {
@@ -235,16 +235,16 @@ namespace MShop.Tests
             Ui.ErrorsOf(receipt.Show);
             try
             {
-                DataGridView list = Ui.Field<DataGridView>(receipt, "aur");
+                DataGridView list = Ui.Field<DataGridView>(receipt, "dgvReceipts");
                 list.Rows.Add("7", "S01");
                 Assert.Empty(Ui.AnswerMessageBoxes(() => Ui.Call(receipt, "StorageIn_KeyPress", list, new KeyPressEventArgs('\r'))));
 
                 // Nothing in the code sets the chosen row any more; chosen, its lines' query fails at the hidden filter.
-                receipt.GetType().GetField("asz", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(receipt, 0);
+                receipt.GetType().GetField("selectedReceiptRow", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(receipt, 0);
                 Assert.Empty(Ui.AnswerMessageBoxes(() => Ui.Call(receipt, "StorageIn_KeyPress", list, new KeyPressEventArgs('a'))));
                 string message = Assert.Single(Ui.AnswerMessageBoxes(() => Ui.Call(receipt, "StorageIn_KeyPress", list, new KeyPressEventArgs('\r'))));
                 Assert.StartsWith("SQLite error", message);
-                Assert.Equal(7, Ui.Field<int>(receipt, "atj"));
+                Assert.Equal(7, Ui.Field<int>(receipt, "receiptId"));
             }
             finally
             {
