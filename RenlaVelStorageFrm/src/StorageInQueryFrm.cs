@@ -109,7 +109,7 @@ namespace RenlaVel.StorageFrm
 		string strWhere1 = "";
 		string strStore = "";
 		string opType = "In";
-		int n=0,k1=0;
+		int billId=0,selectedRow=0;
 		#endregion
 		public StorageInQueryFrm()
 		{
@@ -1127,7 +1127,7 @@ namespace RenlaVel.StorageFrm
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void CloseTheFrom(object sender, System.EventArgs e)
+		private void CloseTheForm(object sender, System.EventArgs e)
 		{
 			this.Close();
 		}
@@ -1257,7 +1257,7 @@ namespace RenlaVel.StorageFrm
 		/// <param name="e"></param>
 		private void Opt_PrintOut_Click(object sender, System.EventArgs e)
 		{
-			string strCase = StringCipher.Decode("ZgAuAGYAaQBkACAAPQA=")+n;
+			string strCase = StringCipher.Decode("ZgAuAGYAaQBkACAAPQA=")+billId;
 			if(!PublicItem.operatorItem.IsTSSP)
 				strCase += StringCipher.Decode("YQBuAGQAIABzAGQALgBTAHQAdQB0AGEAcwA9ADAA");
 			DataSet ds = TInAccountGoodsBll.StorageInDetail(strCase);
@@ -1323,7 +1323,7 @@ namespace RenlaVel.StorageFrm
 				case Keys.E:
 					if(ModifierKeys != Keys.None && e.Modifiers == Keys.Alt )
 					{
-						CloseTheFrom(sender,e);
+						CloseTheForm(sender,e);
 					}
 					break;
 			}
@@ -1349,13 +1349,13 @@ namespace RenlaVel.StorageFrm
 			if(e.RowIndex==0)
 			{
 				if(null!=CustomerViewGrid.Rows[0].Cells[StringCipher.Decode("SQBuAFMAdABvAHIAYQBnAGUAQwBvAGQAZQA=")].Value)
-					k1=0;
+					selectedRow=0;
 				else
-					k1=-1;
+					selectedRow=-1;
 					
 			}
 			else
-				k1=e.RowIndex-1;
+				selectedRow=e.RowIndex-1;
 		}
 		#endregion
 		#region 鼠标点击显示表体
@@ -1369,12 +1369,12 @@ namespace RenlaVel.StorageFrm
 			if(e.RowIndex<0 || e.RowIndex>=CustomerViewGrid.Rows.Count-1)
 				return;
 			int i=0;
-			n = Convert.ToInt32(CustomerViewGrid.Rows[e.RowIndex].Cells[StringCipher.Decode("SQBEAA==")].Value.ToString());
+			billId = Convert.ToInt32(CustomerViewGrid.Rows[e.RowIndex].Cells[StringCipher.Decode("SQBEAA==")].Value.ToString());
 
 			try 
 			{
 				DataSet ds=new DataSet();
-				string strCase = StringCipher.Decode("IABmAC4ARgBJAEQAPQA=")+n;
+				string strCase = StringCipher.Decode("IABmAC4ARgBJAEQAPQA=")+billId;
 				if(!PublicItem.operatorItem.IsTSSP)
 					strCase += StringCipher.Decode("IABhAG4AZAAgAHMAZAAuAFMAdAB1AHQAYQBzAD0AMAAgAA==");
 				ds = TInAccountGoodsBll.StorageInDetail(strCase);
@@ -1442,13 +1442,13 @@ namespace RenlaVel.StorageFrm
 			if(e.KeyChar=='\r')
 			{
 				int i=0;
-				int Row = k1;//选中行
+				int Row = selectedRow;//选中行
 				if(Row<0)return;
-				n = Convert.ToInt32(CustomerViewGrid.Rows[Row].Cells[StringCipher.Decode("SQBEAA==")].Value.ToString());
+				billId = Convert.ToInt32(CustomerViewGrid.Rows[Row].Cells[StringCipher.Decode("SQBEAA==")].Value.ToString());
 				try 
 				{
 					DataSet ds=new DataSet();
-					string strCase = StringCipher.Decode("IABmAC4ARgBJAEQAPQA=")+n;
+					string strCase = StringCipher.Decode("IABmAC4ARgBJAEQAPQA=")+billId;
 					if(!PublicItem.operatorItem.IsTSSP)
 						strCase += StringCipher.Decode("IABhAG4AZAAgAHMAZAAuAFMAdAB1AHQAYQBzAD0AMAAgAA==");
 					ds = TInAccountGoodsBll.StorageInDetail(strCase);
