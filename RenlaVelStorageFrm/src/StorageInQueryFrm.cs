@@ -108,7 +108,7 @@ namespace RenlaVel.StorageFrm
 		string strWhere = "";//查询条件
 		string strWhere1 = "";
 		string strStore = "";
-		string opType = "In";
+		string opType = StorageOperateType.InStorage;
 		int billId=0,selectedRow=0;
 		#endregion
 		public StorageInQueryFrm()
@@ -119,7 +119,7 @@ namespace RenlaVel.StorageFrm
 		{
 			InitializeComponent();
 			opType = type;
-			if (type == "Out")
+			if (type == StorageOperateType.OutStorage)
 			{
 				this.Text = "采购退货单查询";
                 foreach (DataGridViewColumn dc in CustomerViewGrid.Columns)
