@@ -421,32 +421,32 @@ namespace RenlaVel.SystemFrm
 		{
 			try
 			{
-				Item.SuppliersCode = txtSuppliersCode.Text.ToString().Trim();
-				Item.SuppliersName = txtSuppliersName.Text.ToString().Trim();
-				Item.SimpleCode = txtSimpleCode.Text.ToString().Trim();
+				Item.SuppliersCode = txtSuppliersCode.Text.Trim();
+				Item.SuppliersName = txtSuppliersName.Text.Trim();
+				Item.SimpleCode = txtSimpleCode.Text.Trim();
 				Item.AreaStyleCode = txtAreaStyle.Value.Trim();
-				Item.Representative = txtRepresentative.Text.ToString().Trim();
+				Item.Representative = txtRepresentative.Text.Trim();
 				Item.AnnualSales = txtAnnualSales.Text;
-				Item.QualityCharge = txtQualityCharge.Text.ToString().Trim();
+				Item.QualityCharge = txtQualityCharge.Text.Trim();
 				Item.StyleCode = txtStyle.Value.ToString().Trim();
-				Item.Address = txtAddress.Text.ToString().Trim();
-				Item.ZipCode = txtZipCode.Text.ToString().Trim();
-				Item.ContactName = txtContactName.Text.ToString().Trim();
-				Item.ContactTel = txtContactTel.Text.ToString().Trim();
-				Item.Mobile = txtMobile.Text.ToString().Trim();
-				Item.WebSite = txtWebSite.Text.ToString().Trim();
-				Item.Email = txtEmail.Text.ToString().Trim();
-				Item.Fax = txtFax.Text.ToString().Trim();
-				Item.CompanyTel = txtCompanyTel.Text.ToString().Trim();
-				Item.Businesslicenses = txtBusinessLicenses.Text.ToString().Trim();
-				Item.Drugslicense = txtDrugsLicense.Text.ToString().Trim();
-				Item.BusinessScope = txtBusinessScope.Text.ToString().Trim();
+				Item.Address = txtAddress.Text.Trim();
+				Item.ZipCode = txtZipCode.Text.Trim();
+				Item.ContactName = txtContactName.Text.Trim();
+				Item.ContactTel = txtContactTel.Text.Trim();
+				Item.Mobile = txtMobile.Text.Trim();
+				Item.WebSite = txtWebSite.Text.Trim();
+				Item.Email = txtEmail.Text.Trim();
+				Item.Fax = txtFax.Text.Trim();
+				Item.CompanyTel = txtCompanyTel.Text.Trim();
+				Item.Businesslicenses = txtBusinessLicenses.Text.Trim();
+				Item.Drugslicense = txtDrugsLicense.Text.Trim();
+				Item.BusinessScope = txtBusinessScope.Text.Trim();
 				Item.SettlementStyle = txtSettlementStyle.Value.ToString().Trim();
-				Item.QualityCertification = txtQualityCertification.Text.ToString().Trim();
-				Item.BusinessLaw = txtBusinessLaw.Text.ToString().Trim();
-				Item.ComprehensiveEvaluation = txtComprehensiveEvaluation.Text.ToString().Trim();
-				Item.ModeOfOperation = txtModeOfOperation.Text.ToString().Trim();
-				Item.Note = txtNote.Text.ToString().Trim();
+				Item.QualityCertification = txtQualityCertification.Text.Trim();
+				Item.BusinessLaw = txtBusinessLaw.Text.Trim();
+				Item.ComprehensiveEvaluation = txtComprehensiveEvaluation.Text.Trim();
+				Item.ModeOfOperation = txtModeOfOperation.Text.Trim();
+				Item.Note = txtNote.Text.Trim();
 				// Every fill stores IsDel as 0, whatever the record held before.
 				Item.IsDel = 0;
 				return true;
@@ -772,7 +772,7 @@ namespace RenlaVel.SystemFrm
 						MessageBox.Show(GB5AlZm.g.AGOi575G("+22gUhBin1IB/w=="), GB5AlZm.g.AGOi575G("KW6omdBjOnk="), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						// Must run before ClearFields, which blanks the code box this search
 						// reads.
-						SearchSuppliers(txtSuppliersCode.Text.Trim().ToString());
+						SearchSuppliers(txtSuppliersCode.Text.Trim());
 						ClearFields();
 						tbcSuppliers.SelectedIndex = 0;
 					}
@@ -968,7 +968,7 @@ namespace RenlaVel.SystemFrm
 
 		private void btnSearch_Click(object sender, EventArgs e)
 		{
-			SearchSuppliers(txtSearch.Text.Trim().ToString());
+			SearchSuppliers(txtSearch.Text.Trim());
 		}
 
 		private void btnClear_Click(object sender, EventArgs e)
