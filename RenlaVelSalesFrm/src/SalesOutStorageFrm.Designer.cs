@@ -32,7 +32,7 @@ namespace RenlaVel.SalesFrm
             label6 = new Label();
             txt_Price = new TextBox();
             label7 = new Label();
-            ul = new TextBox();
+            txt_DefaultPrice = new TextBox();
             label25 = new Label();
             txt_Remark = new TextBox();
             gv_BuyDetail = new DataGridView();
@@ -171,7 +171,7 @@ namespace RenlaVel.SalesFrm
             panel2.Controls.Add(label6);
             panel2.Controls.Add(txt_Price);
             panel2.Controls.Add(label7);
-            panel2.Controls.Add(ul);
+            panel2.Controls.Add(txt_DefaultPrice);
             panel2.Controls.Add(label25);
             panel2.Controls.Add(txt_Remark);
             panel2.Dock = DockStyle.Top;
@@ -325,13 +325,13 @@ namespace RenlaVel.SalesFrm
             label7.Name = "label7";
             label7.Text = "原价：";
             //
-            //ul
+            //txt_DefaultPrice
             //
-            ul.Location = new System.Drawing.Point(560, 6);
-            ul.Name = "ul";
-            ul.Size = new System.Drawing.Size(70, 21);
-            ul.ReadOnly = true;
-            ul.TabStop = false;
+            txt_DefaultPrice.Location = new System.Drawing.Point(560, 6);
+            txt_DefaultPrice.Name = "txt_DefaultPrice";
+            txt_DefaultPrice.Size = new System.Drawing.Size(70, 21);
+            txt_DefaultPrice.ReadOnly = true;
+            txt_DefaultPrice.TabStop = false;
             //
             //label25
             //

@@ -293,7 +293,7 @@ namespace RenlaVel.SalesFrm
 			}
 			// Only takes effect when no row is selected, because an empty price with a selected
 			// row has already returned above.
-			if (txt_Price.Text.Trim().Equals("")) txt_Price.Text = ul.Text;
+			if (txt_Price.Text.Trim().Equals("")) txt_Price.Text = txt_DefaultPrice.Text;
 		}
 		#endregion
 

@@ -1506,14 +1506,14 @@ namespace RenlaVel.StorageFrm
 
 		private void txtOutSetup_Enter(object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.Control aa=(System.Windows.Forms.Control)sender;
-			aa.BackColor=Color.LightGray;//改变用户输入控件的背景颜色
+			System.Windows.Forms.Control box=(System.Windows.Forms.Control)sender;
+			box.BackColor=Color.LightGray;//改变用户输入控件的背景颜色
 		}
 
 		private void txtOutSetup_Leave(object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.Control aa=(System.Windows.Forms.Control)sender;
-			aa.BackColor=Color.White;//改变用户输入控件的背景颜色
+			System.Windows.Forms.Control box=(System.Windows.Forms.Control)sender;
+			box.BackColor=Color.White;//改变用户输入控件的背景颜色
 		}
 
 		private void textBox2_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
